@@ -9,29 +9,6 @@ namespace WinFormsEF2
 {
     public partial class Form1 : Form
     {
-        private TableLayoutPanel tableLayoutPanelPolozkyMonografie;
-        private ListView listViewPolozky;
-        private TextBox textBoxMonoCena;
-        private TextBox textBoxMonoISBN;
-        private TextBox textBoxMonoPocetStran;
-        private TextBox textBoxMonoMistoVydani;
-        private TextBox textBoxMonoRokVydani;
-        private TextBox textBoxMonoVydani;
-        private TextBox textBoxMonoPodnazev;
-        private TextBox textBoxMonoNazev;
-        private ComboBox comboBoxMonoNakladatelstvi;
-        private ComboBox comboBoxMonoJazyk;
-        private ComboBox comboBoxMonoDMaterial;
-        private ComboBox comboBoxMonoKategorie1;
-        private ComboBox comboBoxMonoKategorie2;
-        private ComboBox comboBoxMonoKategorie3;
-        private ComboBox comboBoxMonoKategorie4;
-        private ComboBox comboBoxMonoAutori1;
-        private ComboBox comboBoxMonoAutori2;
-        private ComboBox comboBoxMonoAutori3;
-        private TextBox textBoxMonoAnotace;
-        private TextBox textBoxMonoPocet;
-        private TextBox textBoxMonoCKod;
 
 
         public void initStartData()

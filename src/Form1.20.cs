@@ -1,4 +1,3 @@
-using KnihovnaDB;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,17 +8,6 @@ namespace WinFormsEF2
 {
     public partial class Form1 : Form
     {
-        private ListView listViewZaznamyFormaty;
-        private TextBox textBoxZaznamyFormatyFormaty;
-        private TextBox textBoxZaznamyFormatyFiltr;
-        private TextBox textBoxVypujckyPridatPolozkyFiltr;
-        private ListView listViewVypujckyPridatPolozky;
-        private ListView listViewVypujckyPridatUzivatele;
-        private TextBox textBoxVypujckyPridatUzivateleFiltr;
-        private TextBox textBoxVypujckyZobrazitFiltr;
-        private ListView listViewVypujckyZobrazit;
-        private ListView listViewRezervacePridatPolozky;
-        private ListView listViewRezervacePridatUzivatele;
 
         /// <summary>
         /// Renames the selected format. A selected format is required, and the new name must be
