@@ -32,7 +32,8 @@ namespace WinFormsEF2
             try
             {
                 MailMessage mail = new MailMessage();
-                SmtpClient SmtpServer = new SmtpClient("smtp.gmail.com");
+                // The host comes from system.net/mailSettings in App.config.
+                SmtpClient SmtpServer = new SmtpClient();
 
 
                 mail.From = new MailAddress(emailOdKoho);

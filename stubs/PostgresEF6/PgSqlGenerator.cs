@@ -1,0 +1,644 @@
+// Stand-in Entity Framework 6 provider for PostgreSQL (see README): PostgreSQL SQL for the
+// command trees of the program's queries, inserts, updates and deletes. Every relational node
+// becomes a SELECT; a node that cannot be merged into the SELECT of its input wraps that input
+// as a subquery whose columns are named by their path in the row ("Extent1.Nazev"). Values go
+// in as parameters.
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.Entity.Core.Common.CommandTrees.ExpressionBuilder;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Linq;
+using System.Text;
+using Npgsql;
+
+namespace PostgresEF6
+{
+    internal sealed class PgSqlGenerator
+    {
+        // What a bound variable stands for: the columns of one FROM item under a path prefix, or
+        // the row of a join, one member per joined input.
+        abstract class Scope { }
+
+        sealed class Columns : Scope
+        {
+            public string Alias;
+            public string Prefix;
+        }
+
+        sealed class JoinRow : Scope
+        {
+            public readonly Dictionary<string, Scope> Members = new Dictionary<string, Scope>();
+        }
+
+        // One SELECT being built.
+        sealed class Select
+        {
+            public string From;
+            public Scope Scope;
+            public TypeUsage Element;
+            public readonly List<string> Where = new List<string>();
+            public List<KeyValuePair<string, string>> Columns;
+            public string GroupBy;
+            public string OrderBy;
+            public string Limit;
+            public string Offset;
+            public bool Distinct;
+
+            public bool IsPlainFrom
+            {
+                get { return Where.Count == 0 && Columns == null && GroupBy == null && OrderBy == null && Limit == null && Offset == null && !Distinct; }
+            }
+        }
+
+        readonly NpgsqlCommand command;
+        readonly List<KeyValuePair<string, Scope>> variables = new List<KeyValuePair<string, Scope>>();
+        int aliases;
+        int constants;
+
+        public PgSqlGenerator(NpgsqlCommand command)
+        {
+            this.command = command;
+        }
+
+        public static string Quote(string name)
+        {
+            return "\"" + name.Replace("\"", "\"\"") + "\"";
+        }
+
+        // PostgreSQL cuts names at 63 bytes, so long column paths get a shorter stable name.
+        static string Column(string path)
+        {
+            if (Encoding.UTF8.GetByteCount(path) <= 60) return Quote(path);
+            uint hash = 2166136261;
+            foreach (var c in path) hash = (hash ^ c) * 16777619;
+            return Quote(path.Substring(0, 30) + "~" + hash.ToString("x8"));
+        }
+
+        public static string Table(EntitySetBase set)
+        {
+            var table = ((EntitySet)set).Table ?? set.Name;
+            var schema = ((EntitySet)set).Schema;
+            return (string.IsNullOrEmpty(schema) ? "" : Quote(schema) + ".") + Quote(table);
+        }
+
+        public string Generate(DbCommandTree tree)
+        {
+            var query = tree as DbQueryCommandTree;
+            if (query != null) return Sql(Build(query.Query));
+            var insert = tree as DbInsertCommandTree;
+            if (insert != null) return Insert(insert);
+            var update = tree as DbUpdateCommandTree;
+            if (update != null) return Update(update);
+            var delete = tree as DbDeleteCommandTree;
+            if (delete != null) return Delete(delete);
+            throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for " + tree.GetType().Name + ".");
+        }
+
+        // ---- inserts, updates, deletes ----
+
+        string Target(DbExpressionBinding target, out string alias)
+        {
+            alias = NewAlias();
+            Push(target.VariableName, new Columns { Alias = alias, Prefix = "" });
+            return Table(((DbScanExpression)target.Expression).Target) + " AS " + alias;
+        }
+
+        string Returning(DbExpression returning)
+        {
+            return returning == null ? "" : " RETURNING " + string.Join(", ", Flatten(returning, "").Select(c => c.Value));
+        }
+
+        static string SetColumn(DbSetClause clause)
+        {
+            return Quote(((DbPropertyExpression)clause.Property).Property.Name);
+        }
+
+        string Insert(DbInsertCommandTree tree)
+        {
+            string alias;
+            var sql = "INSERT INTO " + Target(tree.Target, out alias);
+            var clauses = tree.SetClauses.Cast<DbSetClause>().ToList();
+            sql += clauses.Count == 0
+                ? " DEFAULT VALUES"
+                : " (" + string.Join(", ", clauses.Select(SetColumn)) + ") VALUES (" + string.Join(", ", clauses.Select(c => Scalar(c.Value))) + ")";
+            return sql + Returning(tree.Returning);
+        }
+
+        string Update(DbUpdateCommandTree tree)
+        {
+            string alias;
+            var sql = "UPDATE " + Target(tree.Target, out alias) + " SET ";
+            var clauses = tree.SetClauses.Cast<DbSetClause>().ToList();
+            if (clauses.Count == 0)
+            {
+                // Nothing to set, but the row must still be matched and counted.
+                var column = Quote(((EntitySet)((DbScanExpression)tree.Target.Expression).Target).ElementType.KeyProperties[0].Name);
+                sql += column + " = " + alias + "." + column;
+            }
+            else
+            {
+                sql += string.Join(", ", clauses.Select(c => SetColumn(c) + " = " + Scalar(c.Value)));
+            }
+            return sql + " WHERE " + Scalar(tree.Predicate) + Returning(tree.Returning);
+        }
+
+        string Delete(DbDeleteCommandTree tree)
+        {
+            string alias;
+            return "DELETE FROM " + Target(tree.Target, out alias) + " WHERE " + Scalar(tree.Predicate);
+        }
+
+        // ---- queries ----
+
+        string NewAlias()
+        {
+            return "t" + (++aliases);
+        }
+
+        void Push(string name, Scope scope)
+        {
+            variables.Add(new KeyValuePair<string, Scope>(name, scope));
+        }
+
+        void Pop(int count)
+        {
+            variables.RemoveRange(variables.Count - count, count);
+        }
+
+        Scope Lookup(string name)
+        {
+            for (var i = variables.Count - 1; i >= 0; i--)
+            {
+                if (variables[i].Key == name) return variables[i].Value;
+            }
+            throw new InvalidOperationException("Unbound variable " + name + ".");
+        }
+
+        static TypeUsage ElementOf(DbExpression collection)
+        {
+            return ((CollectionType)collection.ResultType.EdmType).TypeUsage;
+        }
+
+        static IEnumerable<EdmProperty> Members(TypeUsage type)
+        {
+            return ((StructuralType)type.EdmType).Members.OfType<EdmProperty>();
+        }
+
+        static bool IsPrimitive(TypeUsage type)
+        {
+            return type.EdmType is PrimitiveType;
+        }
+
+        string Sql(Select select)
+        {
+            var columns = select.Columns ?? FlattenScope(select.Scope, select.Element, "").ToList();
+            var sql = new StringBuilder("SELECT ");
+            if (select.Distinct) sql.Append("DISTINCT ");
+            sql.Append(columns.Count == 0 ? "1" : string.Join(", ", columns.Select(c => c.Value + " AS " + Column(c.Key))));
+            if (select.From != null) sql.Append(" FROM ").Append(select.From);
+            if (select.Where.Count > 0) sql.Append(" WHERE ").Append(string.Join(" AND ", select.Where));
+            if (select.GroupBy != null) sql.Append(" GROUP BY ").Append(select.GroupBy);
+            if (select.OrderBy != null) sql.Append(" ORDER BY ").Append(select.OrderBy);
+            if (select.Limit != null) sql.Append(" LIMIT ").Append(select.Limit);
+            if (select.Offset != null) sql.Append(" OFFSET ").Append(select.Offset);
+            return sql.ToString();
+        }
+
+        Select Wrap(Select inner)
+        {
+            var alias = NewAlias();
+            return new Select
+            {
+                From = "(" + Sql(inner) + ") AS " + alias,
+                Scope = new Columns { Alias = alias, Prefix = "" },
+                Element = inner.Element
+            };
+        }
+
+        // The input of a node that binds a variable over its rows: merged when the node can add
+        // its clause to the input's SELECT, else wrapped.
+        Select Input(DbExpression expression, bool keepOrder)
+        {
+            var select = Build(expression);
+            if (select.Columns != null || select.GroupBy != null || select.Distinct || select.Limit != null || select.Offset != null
+                || (!keepOrder && select.OrderBy != null))
+            {
+                select = Wrap(select);
+            }
+            return select;
+        }
+
+        // A FROM item for a join operand.
+        Select FromItem(DbExpressionBinding binding)
+        {
+            var select = Build(binding.Expression);
+            if (!select.IsPlainFrom) select = Wrap(select);
+            else if (select.Scope is JoinRow) select.From = "(" + select.From + ")";
+            return select;
+        }
+
+        Select Build(DbExpression expression)
+        {
+            switch (expression.ExpressionKind)
+            {
+                case DbExpressionKind.Scan:
+                {
+                    var alias = NewAlias();
+                    return new Select
+                    {
+                        From = Table(((DbScanExpression)expression).Target) + " AS " + alias,
+                        Scope = new Columns { Alias = alias, Prefix = "" },
+                        Element = ElementOf(expression)
+                    };
+                }
+                case DbExpressionKind.Filter:
+                {
+                    var filter = (DbFilterExpression)expression;
+                    var select = Input(filter.Input.Expression, true);
+                    Push(filter.Input.VariableName, select.Scope);
+                    select.Where.Add(Scalar(filter.Predicate));
+                    Pop(1);
+                    return select;
+                }
+                case DbExpressionKind.Project:
+                {
+                    var project = (DbProjectExpression)expression;
+                    var select = Input(project.Input.Expression, true);
+                    Push(project.Input.VariableName, select.Scope);
+                    select.Columns = Flatten(project.Projection, "").ToList();
+                    Pop(1);
+                    select.Element = ElementOf(expression);
+                    return select;
+                }
+                case DbExpressionKind.Sort:
+                {
+                    var sort = (DbSortExpression)expression;
+                    var select = Input(sort.Input.Expression, false);
+                    Push(sort.Input.VariableName, select.Scope);
+                    select.OrderBy = OrderBy(sort.SortOrder);
+                    Pop(1);
+                    return select;
+                }
+                case DbExpressionKind.Skip:
+                {
+                    var skip = (DbSkipExpression)expression;
+                    var select = Input(skip.Input.Expression, false);
+                    Push(skip.Input.VariableName, select.Scope);
+                    select.OrderBy = OrderBy(skip.SortOrder);
+                    Pop(1);
+                    select.Offset = Scalar(skip.Count);
+                    return select;
+                }
+                case DbExpressionKind.Limit:
+                {
+                    var limit = (DbLimitExpression)expression;
+                    var select = Build(limit.Argument);
+                    if (select.Limit != null) select = Wrap(select);
+                    select.Limit = Scalar(limit.Limit);
+                    return select;
+                }
+                case DbExpressionKind.Distinct:
+                {
+                    var select = Build(((DbDistinctExpression)expression).Argument);
+                    if (select.Limit != null || select.Offset != null || select.OrderBy != null) select = Wrap(select);
+                    select.Distinct = true;
+                    return select;
+                }
+                case DbExpressionKind.GroupBy:
+                {
+                    var group = (DbGroupByExpression)expression;
+                    var select = Input(group.Input.Expression, false);
+                    Push(group.Input.VariableName, select.Scope);
+                    Push(group.Input.GroupVariableName, select.Scope);
+                    var names = Members(ElementOf(expression)).Select(p => p.Name).ToList();
+                    var keys = group.Keys.Select(Scalar).ToList();
+                    var aggregates = group.Aggregates.Select(Aggregate).ToList();
+                    Pop(2);
+                    select.Columns = keys.Concat(aggregates).Select((sql, i) => new KeyValuePair<string, string>(names[i], sql)).ToList();
+                    if (keys.Count > 0) select.GroupBy = string.Join(", ", keys);
+                    select.Element = ElementOf(expression);
+                    return select;
+                }
+                case DbExpressionKind.InnerJoin:
+                case DbExpressionKind.LeftOuterJoin:
+                case DbExpressionKind.FullOuterJoin:
+                {
+                    var join = (DbJoinExpression)expression;
+                    var left = FromItem(join.Left);
+                    var right = FromItem(join.Right);
+                    Push(join.Left.VariableName, left.Scope);
+                    Push(join.Right.VariableName, right.Scope);
+                    var condition = Scalar(join.JoinCondition);
+                    Pop(2);
+                    var kind = expression.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN "
+                        : expression.ExpressionKind == DbExpressionKind.LeftOuterJoin ? " LEFT OUTER JOIN " : " FULL OUTER JOIN ";
+                    var row = new JoinRow();
+                    row.Members[join.Left.VariableName] = left.Scope;
+                    row.Members[join.Right.VariableName] = right.Scope;
+                    return new Select { From = left.From + kind + right.From + " ON " + condition, Scope = row, Element = ElementOf(expression) };
+                }
+                case DbExpressionKind.CrossJoin:
+                {
+                    var row = new JoinRow();
+                    var items = new List<string>();
+                    foreach (var input in ((DbCrossJoinExpression)expression).Inputs)
+                    {
+                        var item = FromItem(input);
+                        items.Add(item.From);
+                        row.Members[input.VariableName] = item.Scope;
+                    }
+                    return new Select { From = string.Join(" CROSS JOIN ", items), Scope = row, Element = ElementOf(expression) };
+                }
+                case DbExpressionKind.CrossApply:
+                case DbExpressionKind.OuterApply:
+                {
+                    var apply = (DbApplyExpression)expression;
+                    var left = FromItem(apply.Input);
+                    Push(apply.Input.VariableName, left.Scope);
+                    var right = Wrap(Build(apply.Apply.Expression));
+                    Pop(1);
+                    var row = new JoinRow();
+                    row.Members[apply.Input.VariableName] = left.Scope;
+                    row.Members[apply.Apply.VariableName] = right.Scope;
+                    var from = expression.ExpressionKind == DbExpressionKind.CrossApply
+                        ? left.From + " CROSS JOIN LATERAL " + right.From
+                        : left.From + " LEFT OUTER JOIN LATERAL " + right.From + " ON TRUE";
+                    return new Select { From = from, Scope = row, Element = ElementOf(expression) };
+                }
+                case DbExpressionKind.UnionAll:
+                case DbExpressionKind.Intersect:
+                case DbExpressionKind.Except:
+                {
+                    var binary = (DbBinaryExpression)expression;
+                    var op = expression.ExpressionKind == DbExpressionKind.UnionAll ? " UNION ALL "
+                        : expression.ExpressionKind == DbExpressionKind.Intersect ? " INTERSECT " : " EXCEPT ";
+                    var alias = NewAlias();
+                    return new Select
+                    {
+                        From = "((" + Sql(Build(binary.Left)) + ")" + op + "(" + Sql(Build(binary.Right)) + ")) AS " + alias,
+                        Scope = new Columns { Alias = alias, Prefix = "" },
+                        Element = ElementOf(expression)
+                    };
+                }
+                case DbExpressionKind.NewInstance:
+                {
+                    // A collection of rows given one by one, such as the single row of a scalar query.
+                    var rows = ((DbNewInstanceExpression)expression).Arguments
+                        .Select(row => "SELECT " + string.Join(", ", Flatten(row, "").Select(c => c.Value + " AS " + Column(c.Key))));
+                    var alias = NewAlias();
+                    return new Select
+                    {
+                        From = "(" + string.Join(" UNION ALL ", rows) + ") AS " + alias,
+                        Scope = new Columns { Alias = alias, Prefix = "" },
+                        Element = ElementOf(expression)
+                    };
+                }
+                default:
+                    throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for " + expression.ExpressionKind + ".");
+            }
+        }
+
+        string OrderBy(IEnumerable<DbSortClause> clauses)
+        {
+            return string.Join(", ", clauses.Select(c => Scalar(c.Expression) + (c.Ascending ? " ASC" : " DESC")));
+        }
+
+        string Aggregate(DbAggregate aggregate)
+        {
+            var function = aggregate as DbFunctionAggregate;
+            if (function == null) throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for " + aggregate.GetType().Name + ".");
+            string name;
+            switch (function.Function.Name)
+            {
+                case "Count": case "BigCount": name = "COUNT"; break;
+                case "Sum": name = "SUM"; break;
+                case "Min": name = "MIN"; break;
+                case "Max": name = "MAX"; break;
+                case "Avg": name = "AVG"; break;
+                default: throw new NotSupportedException("The PostgreSQL stand-in provider has no aggregate " + function.Function.Name + ".");
+            }
+            var argument = (function.Distinct ? "DISTINCT " : "") + Scalar(function.Arguments[0]);
+            return "CAST(" + name + "(" + argument + ") AS " + TypeName(aggregate.ResultType) + ")";
+        }
+
+        // ---- rows as columns ----
+
+        // A row-valued expression as the thing its members are read from: a scope, or the
+        // expression that builds the row.
+        object Row(DbExpression expression)
+        {
+            switch (expression.ExpressionKind)
+            {
+                case DbExpressionKind.VariableReference:
+                    return Lookup(((DbVariableReferenceExpression)expression).VariableName);
+                case DbExpressionKind.Property:
+                {
+                    var property = (DbPropertyExpression)expression;
+                    return Member(Row(property.Instance), (EdmProperty)property.Property);
+                }
+                case DbExpressionKind.NewInstance:
+                case DbExpressionKind.Null:
+                    return expression;
+                default:
+                    throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for a row from " + expression.ExpressionKind + ".");
+            }
+        }
+
+        // A member of a row: SQL for a primitive member, else the row it is.
+        object Member(object row, EdmProperty property)
+        {
+            var primitive = IsPrimitive(property.TypeUsage);
+            var columns = row as Columns;
+            if (columns != null)
+            {
+                return primitive
+                    ? (object)(columns.Alias + "." + Column(columns.Prefix + property.Name))
+                    : new Columns { Alias = columns.Alias, Prefix = columns.Prefix + property.Name + "." };
+            }
+            var join = row as JoinRow;
+            if (join != null) return join.Members[property.Name];
+            var expression = (DbExpression)row;
+            if (expression.ExpressionKind == DbExpressionKind.Null)
+            {
+                return primitive ? (object)Null(property.TypeUsage) : DbExpressionBuilder.Null(property.TypeUsage);
+            }
+            var instance = (DbNewInstanceExpression)expression;
+            var index = Members(instance.ResultType).ToList().IndexOf(property);
+            return primitive ? (object)Scalar(instance.Arguments[index]) : Row(instance.Arguments[index]);
+        }
+
+        IEnumerable<KeyValuePair<string, string>> Flatten(DbExpression value, string prefix)
+        {
+            if (IsPrimitive(value.ResultType))
+            {
+                return new[] { new KeyValuePair<string, string>(prefix + "_v", Scalar(value)) };
+            }
+            return FlattenScope(Row(value), value.ResultType, prefix);
+        }
+
+        IEnumerable<KeyValuePair<string, string>> FlattenScope(object row, TypeUsage type, string prefix)
+        {
+            if (IsPrimitive(type))
+            {
+                var columns = (Columns)row;
+                return new[] { new KeyValuePair<string, string>(prefix + "_v", columns.Alias + "." + Column(columns.Prefix + "_v")) };
+            }
+            var result = new List<KeyValuePair<string, string>>();
+            foreach (var property in Members(type))
+            {
+                var member = Member(row, property);
+                if (IsPrimitive(property.TypeUsage)) result.Add(new KeyValuePair<string, string>(prefix + property.Name, (string)member));
+                else result.AddRange(FlattenScope(member, property.TypeUsage, prefix + property.Name + "."));
+            }
+            return result;
+        }
+
+        // ---- scalar expressions ----
+
+        string Null(TypeUsage type)
+        {
+            return "CAST(NULL AS " + TypeName(type) + ")";
+        }
+
+        // Modification trees type their values in the model's own types, queries in store types.
+        static string TypeName(TypeUsage type)
+        {
+            var primitive = (PrimitiveType)type.EdmType;
+            if (primitive.NamespaceName != "Edm") return primitive.Name;
+            switch (primitive.PrimitiveTypeKind)
+            {
+                case PrimitiveTypeKind.String: return "text";
+                case PrimitiveTypeKind.Binary: return "bytea";
+                case PrimitiveTypeKind.Boolean: return "bool";
+                case PrimitiveTypeKind.Byte:
+                case PrimitiveTypeKind.Int16: return "int2";
+                case PrimitiveTypeKind.Int32: return "int4";
+                case PrimitiveTypeKind.Int64: return "int8";
+                case PrimitiveTypeKind.Single: return "float4";
+                case PrimitiveTypeKind.Double: return "float8";
+                case PrimitiveTypeKind.Decimal: return "numeric";
+                case PrimitiveTypeKind.DateTime: return "timestamp";
+                default: throw new NotSupportedException("No PostgreSQL type for " + primitive.PrimitiveTypeKind + ".");
+            }
+        }
+
+        string Scalar(DbExpression expression)
+        {
+            switch (expression.ExpressionKind)
+            {
+                case DbExpressionKind.Constant: return Constant((DbConstantExpression)expression);
+                case DbExpressionKind.Null: return Null(expression.ResultType);
+                case DbExpressionKind.ParameterReference: return "@" + ((DbParameterReferenceExpression)expression).ParameterName;
+                case DbExpressionKind.VariableReference:
+                {
+                    var columns = (Columns)Lookup(((DbVariableReferenceExpression)expression).VariableName);
+                    return columns.Alias + "." + Column(columns.Prefix + "_v");
+                }
+                case DbExpressionKind.Property:
+                {
+                    var property = (DbPropertyExpression)expression;
+                    return (string)Member(Row(property.Instance), (EdmProperty)property.Property);
+                }
+                case DbExpressionKind.Equals:
+                case DbExpressionKind.NotEquals:
+                case DbExpressionKind.LessThan:
+                case DbExpressionKind.LessThanOrEquals:
+                case DbExpressionKind.GreaterThan:
+                case DbExpressionKind.GreaterThanOrEquals:
+                    return Comparison((DbComparisonExpression)expression);
+                case DbExpressionKind.And:
+                    return "(" + Scalar(((DbAndExpression)expression).Left) + " AND " + Scalar(((DbAndExpression)expression).Right) + ")";
+                case DbExpressionKind.Or:
+                    return "(" + Scalar(((DbOrExpression)expression).Left) + " OR " + Scalar(((DbOrExpression)expression).Right) + ")";
+                case DbExpressionKind.Not: return "(NOT " + Scalar(((DbNotExpression)expression).Argument) + ")";
+                case DbExpressionKind.IsNull: return "(" + Scalar(((DbIsNullExpression)expression).Argument) + " IS NULL)";
+                case DbExpressionKind.Plus:
+                case DbExpressionKind.Minus:
+                case DbExpressionKind.Multiply:
+                case DbExpressionKind.Divide:
+                case DbExpressionKind.Modulo:
+                case DbExpressionKind.UnaryMinus:
+                    return Arithmetic((DbArithmeticExpression)expression);
+                case DbExpressionKind.Case: return Case((DbCaseExpression)expression);
+                case DbExpressionKind.Cast:
+                    return "CAST(" + Scalar(((DbCastExpression)expression).Argument) + " AS " + TypeName(expression.ResultType) + ")";
+                case DbExpressionKind.Like:
+                {
+                    var like = (DbLikeExpression)expression;
+                    return "(" + Scalar(like.Argument) + " LIKE " + Scalar(like.Pattern) + " ESCAPE " + Scalar(like.Escape) + ")";
+                }
+                case DbExpressionKind.Element: return "(" + Sql(Build(((DbElementExpression)expression).Argument)) + ")";
+                case DbExpressionKind.IsEmpty: return "(NOT EXISTS (" + Sql(Build(((DbIsEmptyExpression)expression).Argument)) + "))";
+                case DbExpressionKind.Function: return Function((DbFunctionExpression)expression);
+                default:
+                    throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for " + expression.ExpressionKind + ".");
+            }
+        }
+
+        string Constant(DbConstantExpression expression)
+        {
+            var name = "c" + (constants++) + "_";
+            command.Parameters.Add(new NpgsqlParameter { ParameterName = name, DbType = PgProviderServices.DbTypeOf(expression.ResultType), Value = expression.Value });
+            return "@" + name;
+        }
+
+        string Comparison(DbComparisonExpression expression)
+        {
+            string op;
+            switch (expression.ExpressionKind)
+            {
+                case DbExpressionKind.Equals: op = " = "; break;
+                case DbExpressionKind.NotEquals: op = " <> "; break;
+                case DbExpressionKind.LessThan: op = " < "; break;
+                case DbExpressionKind.LessThanOrEquals: op = " <= "; break;
+                case DbExpressionKind.GreaterThan: op = " > "; break;
+                default: op = " >= "; break;
+            }
+            return "(" + Scalar(expression.Left) + op + Scalar(expression.Right) + ")";
+        }
+
+        string Arithmetic(DbArithmeticExpression expression)
+        {
+            var args = expression.Arguments.Select(Scalar).ToList();
+            switch (expression.ExpressionKind)
+            {
+                case DbExpressionKind.Plus: return "(" + args[0] + " + " + args[1] + ")";
+                case DbExpressionKind.Minus: return "(" + args[0] + " - " + args[1] + ")";
+                case DbExpressionKind.Multiply: return "(" + args[0] + " * " + args[1] + ")";
+                case DbExpressionKind.Divide: return "(" + args[0] + " / " + args[1] + ")";
+                case DbExpressionKind.Modulo: return "(" + args[0] + " % " + args[1] + ")";
+                default: return "(-" + args[0] + ")";
+            }
+        }
+
+        string Case(DbCaseExpression expression)
+        {
+            var sql = new StringBuilder("CASE");
+            for (var i = 0; i < expression.When.Count; i++)
+            {
+                sql.Append(" WHEN ").Append(Scalar(expression.When[i])).Append(" THEN ").Append(Scalar(expression.Then[i]));
+            }
+            return sql.Append(" ELSE ").Append(Scalar(expression.Else)).Append(" END").ToString();
+        }
+
+        string Function(DbFunctionExpression expression)
+        {
+            var args = expression.Arguments.Select(Scalar).ToList();
+            switch (expression.Function.Name)
+            {
+                case "Concat": return "(" + args[0] + " || " + args[1] + ")";
+                case "Contains": return "(strpos(" + args[0] + ", " + args[1] + ") > 0)";
+                case "ToLower": return "lower(" + args[0] + ")";
+                case "ToUpper": return "upper(" + args[0] + ")";
+                case "Length": return "length(" + args[0] + ")";
+                case "Trim": return "btrim(" + args[0] + ")";
+                case "CurrentDateTime": return "LOCALTIMESTAMP";
+                case "AddDays": return "(" + args[0] + " + " + args[1] + " * INTERVAL '1 day')";
+                case "TruncateTime": return "date_trunc('day', " + args[0] + ")";
+                default:
+                    throw new NotSupportedException("The PostgreSQL stand-in provider has no function " + expression.Function.FullName + ".");
+            }
+        }
+    }
+}
