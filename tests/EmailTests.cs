@@ -31,7 +31,7 @@ namespace WinFormsEF2.Tests
             var body = Mail.LastBody();
             Assert.Contains("To: eva@knihovna.example", Mail.Last());
             var password = body.Substring(body.IndexOf("Heslo: ") + 7).Trim();
-            Assert.Equal(DialogResult.OK, Login.As("eva", password));
+            Assert.Equal(DialogResult.OK, Ui.LogIn("eva", password));
         }
 
         [Theory]

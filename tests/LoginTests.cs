@@ -9,7 +9,7 @@ namespace WinFormsEF2.Tests
         [Fact]
         public void AdminLogsInAndArrivalIsRecorded()
         {
-            Assert.Equal(DialogResult.OK, Login.As("admin", "test"));
+            Assert.Equal(DialogResult.OK, Ui.LogIn("admin", "test"));
             using (var db = new KnihovnaContext())
             {
                 Assert.Contains(db.Dochazkas.ToList(), d => d.Ucet.UzJmeno == "admin" && d.CasOdchod == null);
@@ -19,26 +19,8 @@ namespace WinFormsEF2.Tests
         [Fact]
         public void WrongPasswordIsRefused()
         {
-            Assert.NotEqual(DialogResult.OK, Login.As("admin", "spatne"));
+            Assert.NotEqual(DialogResult.OK, Ui.LogIn("admin", "spatne"));
             Assert.Equal(new[] { "Špatné přihlašovací údaje" }, Ui.Messages);
-        }
-    }
-
-    static class Login
-    {
-        /// <summary>Logs in through the login dialog and returns its result.</summary>
-        public static DialogResult As(string user, string password)
-        {
-            return Ui.Run(() =>
-            {
-                using (var form = new FormAut())
-                {
-                    Ui.Type(form, "textBoxUJmeno", user);
-                    Ui.Type(form, "textBoxUHeslo", password);
-                    Ui.Click(form, "buttonPrihlasit");
-                    return form.DialogResult;
-                }
-            });
         }
     }
 }

@@ -70,7 +70,26 @@ namespace WinFormsEF2.Tests
                     Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
                     form.Close();
                 }
+                else if (form.GetType().Name == "DialogForm")
+                {
+                    // Mono's save dialog: its file name box, then Save, or Cancel with no name.
+                    var dialog = Field(form, "owner");
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = SaveAs;
+                    var button = (Button)Field(dialog, SaveAs == null ? "cancelButton" : "openSaveButton");
+                    SaveAs = null;
+                    button.PerformClick();
+                }
             }
+        }
+
+        static object Field(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field != null) return field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
 
         public static T Control<T>(object form, string name)
@@ -81,6 +100,59 @@ namespace WinFormsEF2.Tests
         public static void Type(object form, string textBox, string text)
         {
             Control<Control>(form, textBox).Text = text;
+        }
+
+        /// <summary>Logs in through the login dialog and returns its result.</summary>
+        public static DialogResult LogIn(string user, string password)
+        {
+            return Run(() =>
+            {
+                using (var form = new FormAut())
+                {
+                    Type(form, "textBoxUJmeno", user);
+                    Type(form, "textBoxUHeslo", password);
+                    Click(form, "buttonPrihlasit");
+                    return form.DialogResult;
+                }
+            });
+        }
+
+        /// <summary>Logs in as the seeded administrator and opens the main window, as Program.Main does.</summary>
+        public static Form1 MainWindow()
+        {
+            LogIn("admin", "test");
+            return Run(() =>
+            {
+                var form = new Form1();
+                form.Show();
+                return form;
+            });
+        }
+
+        /// <summary>Selects the first row of a list that fits, then clicks it.</summary>
+        public static void Pick(object form, string listView, Func<string[], bool> row)
+        {
+            var list = Control<ListView>(form, listView);
+            foreach (ListViewItem item in list.Items) item.Selected = false;
+            list.Items.Cast<ListViewItem>().First(i => row(Cells(i))).Selected = true;
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+        }
+
+        /// <summary>The rows of a list, each as the texts of its cells.</summary>
+        public static List<string[]> Rows(object form, string listView)
+        {
+            return Control<ListView>(form, listView).Items.Cast<ListViewItem>().Select(Cells).ToList();
+        }
+
+        static string[] Cells(ListViewItem item)
+        {
+            return item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray();
+        }
+
+        public static void Choose(object form, string comboBox, string text)
+        {
+            Control<ComboBox>(form, comboBox).SelectedItem = text;
         }
 
         public static void Click(object form, string name)
