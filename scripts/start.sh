@@ -3,6 +3,6 @@
 set -e
 cd "$(dirname "$0")/.."
 scripts/services.sh
-dotnet build src/WinFormsEF2.csproj -nologo -v q
+dotnet build src/WinFormsEF2.csproj -nologo -v q -clp:NoSummary
 cd src/bin/Debug/net48
 exec mono WinFormsEF2.exe

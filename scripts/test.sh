@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")/.."
 scripts/services.sh
-dotnet build tests/WinFormsEF2.Tests.csproj -nologo -v q
-runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe
+dotnet build tests/WinFormsEF2.Tests.csproj -nologo -v q -clp:NoSummary
+runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 cd tests/bin/Debug/net48
 xvfb-run -a mono "$runner" WinFormsEF2.Tests.dll -parallel none -noshadow "$@"
