@@ -296,6 +296,10 @@ namespace WinFormsEF2
                 using (var db = new KnihovnaContext())
                 {
                     List<Nastaveni> nastavení = db.Nastavenis.ToList();
+                    // Name and city are the row's key, which Entity Framework can't change, so the
+                    // row is replaced by a new one.
+                    db.Nastavenis.Remove(nastavení[0]);
+                    nastavení[0] = db.Nastavenis.Add(new Nastaveni { dnyProdlouzeni = nastavení[0].dnyProdlouzeni });
                     nastavení[0].KnihovnaNazev = nazev;
                     nastavení[0].KnihovnaMesto = mesto;
                     nastavení[0].KnihovnaUlice = ulice;
