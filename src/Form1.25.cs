@@ -430,7 +430,7 @@ namespace WinFormsEF2
                     return;
                 }
 
-                var aOrB = db.Ucets.Where(m => m.UzJmeno == ujmeno && m.Email == email).ToList();
+                var aOrB = db.Ucets.Where(m => m.UzJmeno == ujmeno || m.Email == email).ToList();
                 if (aOrB.Count() == 1)
                 {
                     MessageBox.Show("Účet s uživatelským jménem nebo e-mailem již existuje");
@@ -474,7 +474,7 @@ namespace WinFormsEF2
                 }
                 var polozkalistView = listViewNastaveniSU.SelectedItems[0].Tag as Ucet;
                 var ucetnavstupu = db.Ucets.SingleOrDefault(b => b.UcetId == polozkalistView.UcetId);
-                var aOrB = db.Ucets.Where(m => m.UzJmeno == ujmeno && m.Email == email && m.UcetId!=ucetnavstupu.UcetId).ToList();
+                var aOrB = db.Ucets.Where(m => (m.UzJmeno == ujmeno || m.Email == email) && m.UcetId!=ucetnavstupu.UcetId).ToList();
                 if (aOrB.Count() == 1)
                 {
                     MessageBox.Show("Účet s uživatelským jménem nebo e-mailem již existuje");

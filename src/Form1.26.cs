@@ -144,7 +144,7 @@ namespace WinFormsEF2
                     return;
                 }
                 Ucet ucpol = ctx.Ucets.SingleOrDefault(b => b.UcetId == Program.idUcet);
-                var ucetExistuje = ctx.Ucets.Where(m => m.UzJmeno == ujmeno && m.Email == email && m.UcetId != ucpol.UcetId).ToList();
+                var ucetExistuje = ctx.Ucets.Where(m => (m.UzJmeno == ujmeno || m.Email == email) && m.UcetId != ucpol.UcetId).ToList();
                 if (ucetExistuje.Count() == 1)
                 {
                     MessageBox.Show("Účet s uživatelským jménem nebo e-mailem již existuje");
