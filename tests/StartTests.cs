@@ -26,6 +26,7 @@ namespace WinFormsEF2.Tests
             using (var db = new KnihovnaContext())
             {
                 var reader = new Uzivatel { Jmeno = "Jana", Prijmeni = "Rezervující", Email = "jana@mail.example" };
+                db.Prukazkas.Add(new Prukazka { Uzivatel = reader, DatumPlatnost = DateTime.Today.AddDays(365) });
                 var item = db.Polozkas.First();
                 var old = new VypujckyRezervace { Uzivatel = reader, Polozka = item, DatumOd = DateTime.Now.AddDays(-10), DatumDo = DateTime.Now.AddDays(-1), VR = 2 };
                 var fresh = new VypujckyRezervace { Uzivatel = reader, Polozka = item, DatumOd = DateTime.Now, DatumDo = DateTime.Now.AddDays(5), VR = 2 };
