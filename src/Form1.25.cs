@@ -296,6 +296,10 @@ namespace WinFormsEF2
                 using (var db = new KnihovnaContext())
                 {
                     List<Nastaveni> nastavení = db.Nastavenis.ToList();
+                    // Name and city are the row's key, which Entity Framework can't change, so the
+                    // row is replaced by a new one.
+                    db.Nastavenis.Remove(nastavení[0]);
+                    nastavení[0] = db.Nastavenis.Add(new Nastaveni { dnyProdlouzeni = nastavení[0].dnyProdlouzeni });
                     nastavení[0].KnihovnaNazev = nazev;
                     nastavení[0].KnihovnaMesto = mesto;
                     nastavení[0].KnihovnaUlice = ulice;
@@ -426,7 +430,7 @@ namespace WinFormsEF2
                     return;
                 }
 
-                var aOrB = db.Ucets.Where(m => m.UzJmeno == ujmeno && m.Email == email).ToList();
+                var aOrB = db.Ucets.Where(m => m.UzJmeno == ujmeno || m.Email == email).ToList();
                 if (aOrB.Count() == 1)
                 {
                     MessageBox.Show("Účet s uživatelským jménem nebo e-mailem již existuje");
@@ -470,7 +474,7 @@ namespace WinFormsEF2
                 }
                 var polozkalistView = listViewNastaveniSU.SelectedItems[0].Tag as Ucet;
                 var ucetnavstupu = db.Ucets.SingleOrDefault(b => b.UcetId == polozkalistView.UcetId);
-                var aOrB = db.Ucets.Where(m => m.UzJmeno == ujmeno && m.Email == email && m.UcetId!=ucetnavstupu.UcetId).ToList();
+                var aOrB = db.Ucets.Where(m => (m.UzJmeno == ujmeno || m.Email == email) && m.UcetId!=ucetnavstupu.UcetId).ToList();
                 if (aOrB.Count() == 1)
                 {
                     MessageBox.Show("Účet s uživatelským jménem nebo e-mailem již existuje");
