@@ -63,7 +63,8 @@ namespace WinFormsEF2.Tests
 
         static void AnswerDialogs()
         {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            // A dialog is answered once it is on screen, not while Mono is still opening it.
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.IsHandleCreated).ToList())
             {
                 if (form.GetType().Name == "MessageBoxForm")
                 {
