@@ -301,8 +301,10 @@ namespace WinFormsEF2
                     if (tmp.Count() == 2)
                     {
 
+                        string autor1jmeno = tmp[0];
+                        string autor1prijmeni = tmp[1];
                         var date10 = from m in context.Autors
-                                     where m.Jmeno == tmp[0] && m.Prijmeni == tmp[1]
+                                     where m.Jmeno == autor1jmeno && m.Prijmeni == autor1prijmeni
                                      select m;
                         // The author is linked only when the first and last name pair identifies
                         // exactly one author.
@@ -325,8 +327,10 @@ namespace WinFormsEF2
                     if (tmp.Count() == 2)
                     {
 
+                        string autor2jmeno = tmp[0];
+                        string autor2prijmeni = tmp[1];
                         var date10 = from m in context.Autors
-                                     where m.Jmeno == tmp[0] && m.Prijmeni == tmp[1]
+                                     where m.Jmeno == autor2jmeno && m.Prijmeni == autor2prijmeni
                                      select m;
                         if (date10.ToList().Count == 1)
                         {
@@ -345,8 +349,10 @@ namespace WinFormsEF2
                     if (tmp.Count() == 2)
                     {
 
+                        string autor3jmeno = tmp[0];
+                        string autor3prijmeni = tmp[1];
                         var date10 = from m in context.Autors
-                                     where m.Jmeno == tmp[0] && m.Prijmeni == tmp[1]
+                                     where m.Jmeno == autor3jmeno && m.Prijmeni == autor3prijmeni
                                      select m;
                         if (date10.ToList().Count == 1)
                         {
