@@ -161,45 +161,25 @@ namespace WinFormsEF2.Tests
         {
             var s = Screens[name];
             var form = Open(s);
-            var title = "Kopie " + name;
+            string title = "Kopie " + name, bar = (82000 + s.Number).ToString();
             var rows = Ui.Run(() =>
             {
-                Fill(form, s, title, "K-1", (82000 + s.Number).ToString(), "2");
-                Press(form, s, "Pridat");
-                Fill(form, s, title, "K-1", "", "3");
-                Press(form, s, "Pridat");
-                Fill(form, s, title, "K-2", "", "");
-                Press(form, s, "Pridat");
+                // A count of 3 adds three copies, 0 or none adds one.
+                foreach (var add in new[] { new[] { "K-1", bar, "2" }, new[] { "K-1", "", "3" }, new[] { "K-1", "", "0" }, new[] { "K-1", "", "" }, new[] { "K-2", "", "" } })
+                {
+                    Fill(form, s, title, add[0], add[1], add[2]);
+                    Press(form, s, "Pridat");
+                }
                 return Ui.Rows(form, s.List).Count(r => r[1] == title);
             });
             Assert.Equal(2, rows);
             var count = Ui.Run(() =>
             {
-                Ui.Pick(form, s.List, r => r[1] == title && r.Contains((82000 + s.Number).ToString()));
+                Ui.Pick(form, s.List, r => r[1] == title && r.Contains(bar));
                 return Shown(form, s, "textBox*Pocet");
             });
             Ui.Run(() => form.Close());
-            Assert.Equal("5", count);
-        }
-
-        [Fact]
-        public void CopyCountBelowOneAddsOneCopy()
-        {
-            var s = Screens["Mono"];
-            var form = Open(s);
-            var count = Ui.Run(() =>
-            {
-                Fill(form, s, "Kopie po jedné", "J-1", "", "");
-                Press(form, s, "Pridat");
-                Fill(form, s, "Kopie po jedné", "J-1", "", "0");
-                Press(form, s, "Pridat");
-                Fill(form, s, "Kopie po jedné", "J-1", "", "");
-                Press(form, s, "Pridat");
-                Ui.Pick(form, s.List, r => r[1] == "Kopie po jedné");
-                return Shown(form, s, "textBox*Pocet");
-            });
-            Ui.Run(() => form.Close());
-            Assert.Equal("3", count);
+            Assert.Equal("7", count);
         }
 
         [Fact]
