@@ -41,6 +41,10 @@ namespace WinFormsEF2.Tests
             {
                 work.Add(() =>
                 {
+                    // Mono's System.Drawing frees fonts and regions in finalizers, and libgdiplus
+                    // crashes when they run beside this thread's drawing: let them run first.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
                     Messages = new List<string>();
                     var timer = new System.Windows.Forms.Timer { Interval = 50 };
                     timer.Tick += (s, e) => AnswerDialogs();
