@@ -5,6 +5,9 @@ set -e
 cd "$(dirname "$0")/.."
 scripts/services.sh
 dotnet build tests/WinFormsEF2.Tests.csproj -nologo -v q -clp:NoSummary
+# The tests' own database (tests/App.config) is dropped, so the program builds and seeds it
+# anew on its first start.
+PGPASSWORD=knihovna psql -q -h localhost -U knihovna -d postgres -c 'DROP DATABASE IF EXISTS knihovna_test WITH (FORCE)'
 runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 cd tests/bin/Debug/net48
 xvfb-run -a mono "$runner" WinFormsEF2.Tests.dll -parallel none -noshadow "$@"

@@ -22,8 +22,9 @@ namespace WinFormsEF2.Tests
         {
             using (var db = new KnihovnaContext())
             {
+                // Every reader gets a card, as the readers' screen gives one.
                 var reader = new Uzivatel { Jmeno = "Test", Prijmeni = Unique("Čtenář"), AdresaMesto = "Zlín", CKod = 1 };
-                db.Uzivatels.Add(reader);
+                db.Prukazkas.Add(new Prukazka { Uzivatel = reader, DatumPlatnost = DateTime.Now.AddDays(365) });
                 db.SaveChanges();
                 return reader;
             }

@@ -25,9 +25,6 @@ namespace WinFormsEF2.Tests
 
         static Ui()
         {
-            // The tests' own database is dropped once a run, so the program builds and seeds it
-            // anew on its first start.
-            System.Data.Entity.Database.Delete("WinFormsEF2.KnihovnaContext");
             var thread = new Thread(() => { foreach (var action in work.GetConsumingEnumerable()) action(); });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
