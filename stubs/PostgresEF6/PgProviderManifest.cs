@@ -49,8 +49,6 @@ namespace PostgresEF6
                 case "timestamp":
                 case "date":
                     return TypeUsage.CreateDateTimeTypeUsage(Edm(kind), null);
-                case "numeric":
-                    return TypeUsage.CreateDecimalTypeUsage(Edm(kind));
                 default:
                     return TypeUsage.CreateDefaultTypeUsage(Edm(kind));
             }
@@ -73,13 +71,8 @@ namespace PostgresEF6
                 case PrimitiveTypeKind.Binary:
                     return TypeUsage.CreateBinaryTypeUsage(Store("bytea"), false);
                 case PrimitiveTypeKind.Boolean: return TypeUsage.CreateDefaultTypeUsage(Store("bool"));
-                case PrimitiveTypeKind.Byte:
-                case PrimitiveTypeKind.Int16: return TypeUsage.CreateDefaultTypeUsage(Store("int2"));
                 case PrimitiveTypeKind.Int32: return TypeUsage.CreateDefaultTypeUsage(Store("int4"));
-                case PrimitiveTypeKind.Int64: return TypeUsage.CreateDefaultTypeUsage(Store("int8"));
-                case PrimitiveTypeKind.Single: return TypeUsage.CreateDefaultTypeUsage(Store("float4"));
                 case PrimitiveTypeKind.Double: return TypeUsage.CreateDefaultTypeUsage(Store("float8"));
-                case PrimitiveTypeKind.Decimal: return TypeUsage.CreateDecimalTypeUsage(Store("numeric"));
                 case PrimitiveTypeKind.DateTime: return TypeUsage.CreateDateTimeTypeUsage(Store("timestamp"), null);
                 default:
                     throw new NotSupportedException("No PostgreSQL type for " + primitive.PrimitiveTypeKind + ".");

@@ -34,13 +34,8 @@ namespace PostgresEF6
             switch (((PrimitiveType)type.EdmType).PrimitiveTypeKind)
             {
                 case PrimitiveTypeKind.Boolean: return DbType.Boolean;
-                case PrimitiveTypeKind.Byte: return DbType.Byte;
-                case PrimitiveTypeKind.Int16: return DbType.Int16;
                 case PrimitiveTypeKind.Int32: return DbType.Int32;
-                case PrimitiveTypeKind.Int64: return DbType.Int64;
-                case PrimitiveTypeKind.Single: return DbType.Single;
                 case PrimitiveTypeKind.Double: return DbType.Double;
-                case PrimitiveTypeKind.Decimal: return DbType.Decimal;
                 case PrimitiveTypeKind.DateTime: return DbType.DateTime;
                 case PrimitiveTypeKind.Binary: return DbType.Binary;
                 default: return DbType.String;

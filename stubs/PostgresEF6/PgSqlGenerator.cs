@@ -6,7 +6,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Common.CommandTrees;
-using System.Data.Entity.Core.Common.CommandTrees.ExpressionBuilder;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Linq;
 using System.Text;
@@ -42,12 +41,10 @@ namespace PostgresEF6
             public string GroupBy;
             public string OrderBy;
             public string Limit;
-            public string Offset;
-            public bool Distinct;
 
             public bool IsPlainFrom
             {
-                get { return Where.Count == 0 && Columns == null && GroupBy == null && OrderBy == null && Limit == null && Offset == null && !Distinct; }
+                get { return Where.Count == 0 && Columns == null && GroupBy == null && OrderBy == null && Limit == null; }
             }
         }
 
@@ -97,9 +94,9 @@ namespace PostgresEF6
 
         // ---- inserts, updates, deletes ----
 
-        string Target(DbExpressionBinding target, out string alias)
+        string Target(DbExpressionBinding target)
         {
-            alias = NewAlias();
+            var alias = NewAlias();
             Push(target.VariableName, new Columns { Alias = alias, Prefix = "" });
             return Table(((DbScanExpression)target.Expression).Target) + " AS " + alias;
         }
@@ -116,37 +113,22 @@ namespace PostgresEF6
 
         string Insert(DbInsertCommandTree tree)
         {
-            string alias;
-            var sql = "INSERT INTO " + Target(tree.Target, out alias);
+            var sql = "INSERT INTO " + Target(tree.Target);
             var clauses = tree.SetClauses.Cast<DbSetClause>().ToList();
-            sql += clauses.Count == 0
-                ? " DEFAULT VALUES"
-                : " (" + string.Join(", ", clauses.Select(SetColumn)) + ") VALUES (" + string.Join(", ", clauses.Select(c => Scalar(c.Value))) + ")";
+            sql += " (" + string.Join(", ", clauses.Select(SetColumn)) + ") VALUES (" + string.Join(", ", clauses.Select(c => Scalar(c.Value))) + ")";
             return sql + Returning(tree.Returning);
         }
 
         string Update(DbUpdateCommandTree tree)
         {
-            string alias;
-            var sql = "UPDATE " + Target(tree.Target, out alias) + " SET ";
-            var clauses = tree.SetClauses.Cast<DbSetClause>().ToList();
-            if (clauses.Count == 0)
-            {
-                // Nothing to set, but the row must still be matched and counted.
-                var column = Quote(((EntitySet)((DbScanExpression)tree.Target.Expression).Target).ElementType.KeyProperties[0].Name);
-                sql += column + " = " + alias + "." + column;
-            }
-            else
-            {
-                sql += string.Join(", ", clauses.Select(c => SetColumn(c) + " = " + Scalar(c.Value)));
-            }
+            var sql = "UPDATE " + Target(tree.Target) + " SET "
+                + string.Join(", ", tree.SetClauses.Cast<DbSetClause>().Select(c => SetColumn(c) + " = " + Scalar(c.Value)));
             return sql + " WHERE " + Scalar(tree.Predicate) + Returning(tree.Returning);
         }
 
         string Delete(DbDeleteCommandTree tree)
         {
-            string alias;
-            return "DELETE FROM " + Target(tree.Target, out alias) + " WHERE " + Scalar(tree.Predicate);
+            return "DELETE FROM " + Target(tree.Target) + " WHERE " + Scalar(tree.Predicate);
         }
 
         // ---- queries ----
@@ -194,14 +176,12 @@ namespace PostgresEF6
         {
             var columns = select.Columns ?? FlattenScope(select.Scope, select.Element, "").ToList();
             var sql = new StringBuilder("SELECT ");
-            if (select.Distinct) sql.Append("DISTINCT ");
             sql.Append(columns.Count == 0 ? "1" : string.Join(", ", columns.Select(c => c.Value + " AS " + Column(c.Key))));
             if (select.From != null) sql.Append(" FROM ").Append(select.From);
             if (select.Where.Count > 0) sql.Append(" WHERE ").Append(string.Join(" AND ", select.Where));
             if (select.GroupBy != null) sql.Append(" GROUP BY ").Append(select.GroupBy);
             if (select.OrderBy != null) sql.Append(" ORDER BY ").Append(select.OrderBy);
             if (select.Limit != null) sql.Append(" LIMIT ").Append(select.Limit);
-            if (select.Offset != null) sql.Append(" OFFSET ").Append(select.Offset);
             return sql.ToString();
         }
 
@@ -221,8 +201,7 @@ namespace PostgresEF6
         Select Input(DbExpression expression, bool keepOrder)
         {
             var select = Build(expression);
-            if (select.Columns != null || select.GroupBy != null || select.Distinct || select.Limit != null || select.Offset != null
-                || (!keepOrder && select.OrderBy != null))
+            if (select.Columns != null || select.GroupBy != null || select.Limit != null || (!keepOrder && select.OrderBy != null))
             {
                 select = Wrap(select);
             }
@@ -280,29 +259,12 @@ namespace PostgresEF6
                     Pop(1);
                     return select;
                 }
-                case DbExpressionKind.Skip:
-                {
-                    var skip = (DbSkipExpression)expression;
-                    var select = Input(skip.Input.Expression, false);
-                    Push(skip.Input.VariableName, select.Scope);
-                    select.OrderBy = OrderBy(skip.SortOrder);
-                    Pop(1);
-                    select.Offset = Scalar(skip.Count);
-                    return select;
-                }
                 case DbExpressionKind.Limit:
                 {
                     var limit = (DbLimitExpression)expression;
                     var select = Build(limit.Argument);
                     if (select.Limit != null) select = Wrap(select);
                     select.Limit = Scalar(limit.Limit);
-                    return select;
-                }
-                case DbExpressionKind.Distinct:
-                {
-                    var select = Build(((DbDistinctExpression)expression).Argument);
-                    if (select.Limit != null || select.Offset != null || select.OrderBy != null) select = Wrap(select);
-                    select.Distinct = true;
                     return select;
                 }
                 case DbExpressionKind.GroupBy:
@@ -322,7 +284,6 @@ namespace PostgresEF6
                 }
                 case DbExpressionKind.InnerJoin:
                 case DbExpressionKind.LeftOuterJoin:
-                case DbExpressionKind.FullOuterJoin:
                 {
                     var join = (DbJoinExpression)expression;
                     var left = FromItem(join.Left);
@@ -331,55 +292,11 @@ namespace PostgresEF6
                     Push(join.Right.VariableName, right.Scope);
                     var condition = Scalar(join.JoinCondition);
                     Pop(2);
-                    var kind = expression.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN "
-                        : expression.ExpressionKind == DbExpressionKind.LeftOuterJoin ? " LEFT OUTER JOIN " : " FULL OUTER JOIN ";
+                    var kind = expression.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT OUTER JOIN ";
                     var row = new JoinRow();
                     row.Members[join.Left.VariableName] = left.Scope;
                     row.Members[join.Right.VariableName] = right.Scope;
                     return new Select { From = left.From + kind + right.From + " ON " + condition, Scope = row, Element = ElementOf(expression) };
-                }
-                case DbExpressionKind.CrossJoin:
-                {
-                    var row = new JoinRow();
-                    var items = new List<string>();
-                    foreach (var input in ((DbCrossJoinExpression)expression).Inputs)
-                    {
-                        var item = FromItem(input);
-                        items.Add(item.From);
-                        row.Members[input.VariableName] = item.Scope;
-                    }
-                    return new Select { From = string.Join(" CROSS JOIN ", items), Scope = row, Element = ElementOf(expression) };
-                }
-                case DbExpressionKind.CrossApply:
-                case DbExpressionKind.OuterApply:
-                {
-                    var apply = (DbApplyExpression)expression;
-                    var left = FromItem(apply.Input);
-                    Push(apply.Input.VariableName, left.Scope);
-                    var right = Wrap(Build(apply.Apply.Expression));
-                    Pop(1);
-                    var row = new JoinRow();
-                    row.Members[apply.Input.VariableName] = left.Scope;
-                    row.Members[apply.Apply.VariableName] = right.Scope;
-                    var from = expression.ExpressionKind == DbExpressionKind.CrossApply
-                        ? left.From + " CROSS JOIN LATERAL " + right.From
-                        : left.From + " LEFT OUTER JOIN LATERAL " + right.From + " ON TRUE";
-                    return new Select { From = from, Scope = row, Element = ElementOf(expression) };
-                }
-                case DbExpressionKind.UnionAll:
-                case DbExpressionKind.Intersect:
-                case DbExpressionKind.Except:
-                {
-                    var binary = (DbBinaryExpression)expression;
-                    var op = expression.ExpressionKind == DbExpressionKind.UnionAll ? " UNION ALL "
-                        : expression.ExpressionKind == DbExpressionKind.Intersect ? " INTERSECT " : " EXCEPT ";
-                    var alias = NewAlias();
-                    return new Select
-                    {
-                        From = "((" + Sql(Build(binary.Left)) + ")" + op + "(" + Sql(Build(binary.Right)) + ")) AS " + alias,
-                        Scope = new Columns { Alias = alias, Prefix = "" },
-                        Element = ElementOf(expression)
-                    };
                 }
                 case DbExpressionKind.NewInstance:
                 {
@@ -407,19 +324,11 @@ namespace PostgresEF6
         string Aggregate(DbAggregate aggregate)
         {
             var function = aggregate as DbFunctionAggregate;
-            if (function == null) throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for " + aggregate.GetType().Name + ".");
-            string name;
-            switch (function.Function.Name)
+            if (function == null || function.Function.Name != "Count" || function.Distinct)
             {
-                case "Count": case "BigCount": name = "COUNT"; break;
-                case "Sum": name = "SUM"; break;
-                case "Min": name = "MIN"; break;
-                case "Max": name = "MAX"; break;
-                case "Avg": name = "AVG"; break;
-                default: throw new NotSupportedException("The PostgreSQL stand-in provider has no aggregate " + function.Function.Name + ".");
+                throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for this aggregate.");
             }
-            var argument = (function.Distinct ? "DISTINCT " : "") + Scalar(function.Arguments[0]);
-            return "CAST(" + name + "(" + argument + ") AS " + TypeName(aggregate.ResultType) + ")";
+            return "CAST(COUNT(" + Scalar(function.Arguments[0]) + ") AS " + TypeName(aggregate.ResultType) + ")";
         }
 
         // ---- rows as columns ----
@@ -438,7 +347,6 @@ namespace PostgresEF6
                     return Member(Row(property.Instance), (EdmProperty)property.Property);
                 }
                 case DbExpressionKind.NewInstance:
-                case DbExpressionKind.Null:
                     return expression;
                 default:
                     throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for a row from " + expression.ExpressionKind + ".");
@@ -458,12 +366,7 @@ namespace PostgresEF6
             }
             var join = row as JoinRow;
             if (join != null) return join.Members[property.Name];
-            var expression = (DbExpression)row;
-            if (expression.ExpressionKind == DbExpressionKind.Null)
-            {
-                return primitive ? (object)Null(property.TypeUsage) : DbExpressionBuilder.Null(property.TypeUsage);
-            }
-            var instance = (DbNewInstanceExpression)expression;
+            var instance = (DbNewInstanceExpression)row;
             var index = Members(instance.ResultType).ToList().IndexOf(property);
             return primitive ? (object)Scalar(instance.Arguments[index]) : Row(instance.Arguments[index]);
         }
@@ -479,11 +382,6 @@ namespace PostgresEF6
 
         IEnumerable<KeyValuePair<string, string>> FlattenScope(object row, TypeUsage type, string prefix)
         {
-            if (IsPrimitive(type))
-            {
-                var columns = (Columns)row;
-                return new[] { new KeyValuePair<string, string>(prefix + "_v", columns.Alias + "." + Column(columns.Prefix + "_v")) };
-            }
             var result = new List<KeyValuePair<string, string>>();
             foreach (var property in Members(type))
             {
@@ -511,13 +409,8 @@ namespace PostgresEF6
                 case PrimitiveTypeKind.String: return "text";
                 case PrimitiveTypeKind.Binary: return "bytea";
                 case PrimitiveTypeKind.Boolean: return "bool";
-                case PrimitiveTypeKind.Byte:
-                case PrimitiveTypeKind.Int16: return "int2";
                 case PrimitiveTypeKind.Int32: return "int4";
-                case PrimitiveTypeKind.Int64: return "int8";
-                case PrimitiveTypeKind.Single: return "float4";
                 case PrimitiveTypeKind.Double: return "float8";
-                case PrimitiveTypeKind.Decimal: return "numeric";
                 case PrimitiveTypeKind.DateTime: return "timestamp";
                 default: throw new NotSupportedException("No PostgreSQL type for " + primitive.PrimitiveTypeKind + ".");
             }
@@ -530,11 +423,6 @@ namespace PostgresEF6
                 case DbExpressionKind.Constant: return Constant((DbConstantExpression)expression);
                 case DbExpressionKind.Null: return Null(expression.ResultType);
                 case DbExpressionKind.ParameterReference: return "@" + ((DbParameterReferenceExpression)expression).ParameterName;
-                case DbExpressionKind.VariableReference:
-                {
-                    var columns = (Columns)Lookup(((DbVariableReferenceExpression)expression).VariableName);
-                    return columns.Alias + "." + Column(columns.Prefix + "_v");
-                }
                 case DbExpressionKind.Property:
                 {
                     var property = (DbPropertyExpression)expression;
@@ -553,24 +441,8 @@ namespace PostgresEF6
                     return "(" + Scalar(((DbOrExpression)expression).Left) + " OR " + Scalar(((DbOrExpression)expression).Right) + ")";
                 case DbExpressionKind.Not: return "(NOT " + Scalar(((DbNotExpression)expression).Argument) + ")";
                 case DbExpressionKind.IsNull: return "(" + Scalar(((DbIsNullExpression)expression).Argument) + " IS NULL)";
-                case DbExpressionKind.Plus:
-                case DbExpressionKind.Minus:
-                case DbExpressionKind.Multiply:
-                case DbExpressionKind.Divide:
-                case DbExpressionKind.Modulo:
-                case DbExpressionKind.UnaryMinus:
-                    return Arithmetic((DbArithmeticExpression)expression);
                 case DbExpressionKind.Case: return Case((DbCaseExpression)expression);
-                case DbExpressionKind.Cast:
-                    return "CAST(" + Scalar(((DbCastExpression)expression).Argument) + " AS " + TypeName(expression.ResultType) + ")";
-                case DbExpressionKind.Like:
-                {
-                    var like = (DbLikeExpression)expression;
-                    return "(" + Scalar(like.Argument) + " LIKE " + Scalar(like.Pattern) + " ESCAPE " + Scalar(like.Escape) + ")";
-                }
-                case DbExpressionKind.Element: return "(" + Sql(Build(((DbElementExpression)expression).Argument)) + ")";
                 case DbExpressionKind.IsEmpty: return "(NOT EXISTS (" + Sql(Build(((DbIsEmptyExpression)expression).Argument)) + "))";
-                case DbExpressionKind.Function: return Function((DbFunctionExpression)expression);
                 default:
                     throw new NotSupportedException("The PostgreSQL stand-in provider has no SQL for " + expression.ExpressionKind + ".");
             }
@@ -598,20 +470,6 @@ namespace PostgresEF6
             return "(" + Scalar(expression.Left) + op + Scalar(expression.Right) + ")";
         }
 
-        string Arithmetic(DbArithmeticExpression expression)
-        {
-            var args = expression.Arguments.Select(Scalar).ToList();
-            switch (expression.ExpressionKind)
-            {
-                case DbExpressionKind.Plus: return "(" + args[0] + " + " + args[1] + ")";
-                case DbExpressionKind.Minus: return "(" + args[0] + " - " + args[1] + ")";
-                case DbExpressionKind.Multiply: return "(" + args[0] + " * " + args[1] + ")";
-                case DbExpressionKind.Divide: return "(" + args[0] + " / " + args[1] + ")";
-                case DbExpressionKind.Modulo: return "(" + args[0] + " % " + args[1] + ")";
-                default: return "(-" + args[0] + ")";
-            }
-        }
-
         string Case(DbCaseExpression expression)
         {
             var sql = new StringBuilder("CASE");
@@ -620,25 +478,6 @@ namespace PostgresEF6
                 sql.Append(" WHEN ").Append(Scalar(expression.When[i])).Append(" THEN ").Append(Scalar(expression.Then[i]));
             }
             return sql.Append(" ELSE ").Append(Scalar(expression.Else)).Append(" END").ToString();
-        }
-
-        string Function(DbFunctionExpression expression)
-        {
-            var args = expression.Arguments.Select(Scalar).ToList();
-            switch (expression.Function.Name)
-            {
-                case "Concat": return "(" + args[0] + " || " + args[1] + ")";
-                case "Contains": return "(strpos(" + args[0] + ", " + args[1] + ") > 0)";
-                case "ToLower": return "lower(" + args[0] + ")";
-                case "ToUpper": return "upper(" + args[0] + ")";
-                case "Length": return "length(" + args[0] + ")";
-                case "Trim": return "btrim(" + args[0] + ")";
-                case "CurrentDateTime": return "LOCALTIMESTAMP";
-                case "AddDays": return "(" + args[0] + " + " + args[1] + " * INTERVAL '1 day')";
-                case "TruncateTime": return "date_trunc('day', " + args[0] + ")";
-                default:
-                    throw new NotSupportedException("The PostgreSQL stand-in provider has no function " + expression.Function.FullName + ".");
-            }
         }
     }
 }
