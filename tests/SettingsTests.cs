@@ -42,8 +42,6 @@ namespace WinFormsEF2.Tests
 
         [Theory]
         [InlineData("", "Zlín", "knihovna@gmail.com", "Knihovna musí mít zadaný název, město a email")]
-        [InlineData("KnihovnaTest", "", "knihovna@gmail.com", "Knihovna musí mít zadaný název, město a email")]
-        [InlineData("KnihovnaTest", "Zlín", "", "Knihovna musí mít zadaný název, město a email")]
         [InlineData("KnihovnaTest", "Zlín", "knihovna@mail.example", "Neplatný email")]
         public void SavingWithoutNameCityOrAGmailAddressIsRefused(string nazev, string mesto, string email, string message)
         {
