@@ -26,7 +26,7 @@ $AS_POSTGRES psql -qtc "SELECT 1 FROM pg_roles WHERE rolname = 'knihovna'" | gre
 
 # The SMTP stand-in: its certificate, trusted by Mono, then the server on port 587.
 if [ ! -f stubs/smtp/cert.pem ]; then
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=localhost/O=SMTP stand-in $(date +%s)" \
         -addext subjectAltName=DNS:localhost,IP:127.0.0.1 -addext basicConstraints=critical,CA:TRUE \
         -keyout stubs/smtp/key.pem -out stubs/smtp/cert.pem 2>/dev/null
     cert-sync --user stubs/smtp/cert.pem >/dev/null

@@ -33,7 +33,6 @@ if __name__ == '__main__':
     tls = ssl.create_default_context(ssl.Purpose.CLIENT_AUTH)
     # Mono's own TLS client offers only older signature algorithms, which OpenSSL's defaults refuse.
     tls.set_ciphers('DEFAULT:@SECLEVEL=0')
-    tls.minimum_version = ssl.TLSVersion.TLSv1
     tls.load_cert_chain(os.path.join(HERE, 'cert.pem'), os.path.join(HERE, 'key.pem'))
     controller = Controller(Store(), hostname='127.0.0.1', port=587, tls_context=tls, require_starttls=True,
                             authenticator=take_login, auth_required=True)
