@@ -6,9 +6,9 @@ cd "$(dirname "$0")/.."
 if [ "$(id -u)" = 0 ]; then SUDO=; AS_POSTGRES="runuser -u postgres --"; else SUDO=sudo; AS_POSTGRES="sudo -u postgres"; fi
 
 missing=
-command -v mono >/dev/null || missing="$missing mono-complete"
+[ -d /usr/lib/mono/gac/System.Windows.Forms ] && command -v cert-sync >/dev/null || missing="$missing mono-complete"
 command -v xvfb-run >/dev/null || missing="$missing xvfb xauth"
-command -v pg_ctlcluster >/dev/null || missing="$missing postgresql"
+ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1 || missing="$missing postgresql"
 command -v openssl >/dev/null || missing="$missing openssl"
 /usr/bin/python3 -c 'import aiosmtpd' 2>/dev/null || missing="$missing python3-aiosmtpd"
 if [ -n "$missing" ]; then

@@ -11,7 +11,7 @@ namespace WinFormsEF2.Tests
         [Fact]
         public void NewPasswordIsMailedAndLogsIn()
         {
-            Ui.Run(() => new FormAut().Dispose());
+            Ui.Run(() => Ui.Keep(new FormAut()).Dispose());
             using (var db = new KnihovnaContext())
             {
                 db.Ucets.Add(new Ucet { Jmeno = "Eva", Prijmeni = "Malá", UzJmeno = "eva", UzHeslo = "-", Email = "eva@knihovna.example", TypUctu = 2 });
@@ -20,7 +20,7 @@ namespace WinFormsEF2.Tests
             var before = Mail.Count();
             Ui.Run(() =>
             {
-                using (var form = new FormAut())
+                using (var form = Ui.Keep(new FormAut()))
                 {
                     Ui.Type(form, "textBoxEmail", "eva@knihovna.example");
                     Ui.Click(form, "buttonPoslat");
@@ -42,7 +42,7 @@ namespace WinFormsEF2.Tests
             var before = Mail.Count();
             Ui.Run(() =>
             {
-                using (var form = new FormAut())
+                using (var form = Ui.Keep(new FormAut()))
                 {
                     Ui.Type(form, "textBoxEmail", email);
                     Ui.Click(form, "buttonPoslat");

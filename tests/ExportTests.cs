@@ -26,7 +26,8 @@ namespace WinFormsEF2.Tests
                 var second = new Autor { Jmeno = "Olaf", Prijmeni = "Vývozní" };
                 foreach (var kind in Menus.Keys)
                 {
-                    var item = new Polozka { Nazev = "Export " + kind, Pocet = 1, Typ = db.Typs.Single(t => t.P_Typ == kind) };
+                    // An empty identifier, as an item screen stores an empty box.
+                    var item = new Polozka { Nazev = "Export " + kind, MRCc = "", Pocet = 1, Typ = db.Typs.Single(t => t.P_Typ == kind) };
                     item.Autors.Add(first);
                     item.Autors.Add(second);
                     db.Polozkas.Add(item);

@@ -37,7 +37,7 @@ namespace WinFormsEF2.Tests
         /// start seeds none).</summary>
         static Form1 Open(Screen s)
         {
-            Ui.Run(() => new FormAut().Dispose());
+            Ui.Run(() => Ui.Keep(new FormAut()).Dispose());
             using (var db = new KnihovnaContext())
             {
                 if (!db.Periodicitas.Any(p => p.P_Periodicita == Periodicity)) db.Periodicitas.Add(new Periodicita { P_Periodicita = Periodicity });

@@ -312,7 +312,7 @@ namespace WinFormsEF2.Tests
         /// <summary>Adds a librarian's account, logs in with it and opens the main window.</summary>
         static Form1 OpenAs(string jmeno, string login, string heslo)
         {
-            Ui.Run(() => new FormAut().Dispose());
+            Ui.Run(() => Ui.Keep(new FormAut()).Dispose());
             using (var db = new KnihovnaContext())
             {
                 var hash = Convert.ToBase64String(new SHA512Managed().ComputeHash(Encoding.UTF8.GetBytes(heslo)));
@@ -322,7 +322,7 @@ namespace WinFormsEF2.Tests
             Ui.LogIn(login, heslo);
             return Ui.Run(() =>
             {
-                var form = new Form1();
+                var form = Ui.Keep(new Form1());
                 form.Show();
                 return form;
             });

@@ -21,7 +21,7 @@ namespace WinFormsEF2.Tests
         [Fact]
         public void ExpiredReservationIsRemovedAndItsReaderEmailed()
         {
-            Ui.Run(() => new FormAut().Dispose());
+            Ui.Run(() => Ui.Keep(new FormAut()).Dispose());
             int expired, current;
             using (var db = new KnihovnaContext())
             {
@@ -54,7 +54,7 @@ namespace WinFormsEF2.Tests
         [Fact]
         public void ClosingTheMainWindowRecordsTheDeparture()
         {
-            Ui.Run(() => new FormAut().Dispose());
+            Ui.Run(() => Ui.Keep(new FormAut()).Dispose());
             using (var db = new KnihovnaContext())
             {
                 var hash = Convert.ToBase64String(new SHA512Managed().ComputeHash(Encoding.UTF8.GetBytes("odchod")));
@@ -64,7 +64,7 @@ namespace WinFormsEF2.Tests
             Ui.LogIn("olga", "odchod");
             Ui.Run(() =>
             {
-                var form = new Form1();
+                var form = Ui.Keep(new Form1());
                 form.Show();
                 form.Close();
             });

@@ -31,6 +31,17 @@ namespace WinFormsEF2.Tests
             thread.Start();
         }
 
+        // Every window that a test opens stays referenced for the whole run: the fonts that the
+        // designer code gives its controls are then never left to finalizers, which in Mono free
+        // them beside the UI thread's drawing and crash libgdiplus.
+        static readonly List<Form> kept = new List<Form>();
+
+        public static T Keep<T>(T form) where T : Form
+        {
+            kept.Add(form);
+            return form;
+        }
+
         public static void Run(Action action)
         {
             Exception failure = null;
@@ -109,7 +120,7 @@ namespace WinFormsEF2.Tests
         {
             return Run(() =>
             {
-                using (var form = new FormAut())
+                using (var form = Keep(new FormAut()))
                 {
                     Type(form, "textBoxUJmeno", user);
                     Type(form, "textBoxUHeslo", password);
@@ -125,7 +136,7 @@ namespace WinFormsEF2.Tests
             LogIn("admin", "test");
             return Run(() =>
             {
-                var form = new Form1();
+                var form = Keep(new Form1());
                 form.Show();
                 return form;
             });
