@@ -10,4 +10,8 @@ dotnet build tests/WinFormsEF2.Tests.csproj -nologo -v q -clp:NoSummary
 PGPASSWORD=knihovna psql -q -h localhost -U knihovna -d postgres -c 'DROP DATABASE IF EXISTS knihovna_test WITH (FORCE)'
 runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 cd tests/bin/Debug/net48
+# Mono's System.Drawing frees fonts and regions in finalizers, and libgdiplus can crash when they
+# run beside the UI thread's drawing. The tests collect between actions, and a large nursery
+# keeps collections from starting in the middle of one.
+export MONO_GC_PARAMS=nursery-size=256m
 xvfb-run -a mono "$runner" WinFormsEF2.Tests.dll -parallel none -noshadow "$@"
