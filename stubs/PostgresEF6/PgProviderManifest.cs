@@ -11,6 +11,8 @@ namespace PostgresEF6
 {
     public sealed class PgProviderManifest : DbXmlEnabledProviderManifest
     {
+        internal static PgProviderManifest Instance { get; } = new PgProviderManifest();
+
         public PgProviderManifest()
             : base(XmlReader.Create(typeof(PgProviderManifest).Assembly.GetManifestResourceStream("PostgresEF6.ProviderManifest.xml")))
         {
@@ -26,6 +28,14 @@ namespace PostgresEF6
             return GetStoreTypes().Single(t => t.Name == name);
         }
 
+        // The length of a string type, when it has one.
+        internal static int? MaxLength(TypeUsage type)
+        {
+            Facet maxLength;
+            return type.Facets.TryGetValue("MaxLength", false, out maxLength) && !maxLength.IsUnbounded && maxLength.Value != null
+                ? (int)maxLength.Value : (int?)null;
+        }
+
         static PrimitiveType Edm(PrimitiveTypeKind kind)
         {
             return PrimitiveType.GetEdmPrimitiveType(kind);
@@ -35,12 +45,12 @@ namespace PostgresEF6
         {
             var name = storeType.EdmType.Name;
             var kind = ((PrimitiveType)storeType.EdmType).PrimitiveTypeKind;
-            Facet maxLength;
+            var length = MaxLength(storeType);
             switch (name)
             {
                 case "varchar":
-                    return storeType.Facets.TryGetValue("MaxLength", false, out maxLength) && !maxLength.IsUnbounded && maxLength.Value != null
-                        ? TypeUsage.CreateStringTypeUsage(Edm(kind), true, false, (int)maxLength.Value)
+                    return length.HasValue
+                        ? TypeUsage.CreateStringTypeUsage(Edm(kind), true, false, length.Value)
                         : TypeUsage.CreateStringTypeUsage(Edm(kind), true, false);
                 case "text":
                     return TypeUsage.CreateStringTypeUsage(Edm(kind), true, false);
@@ -61,12 +71,12 @@ namespace PostgresEF6
             {
                 throw new ArgumentException("No PostgreSQL type for " + edmType.EdmType.FullName + ".");
             }
-            Facet maxLength;
+            var length = MaxLength(edmType);
             switch (primitive.PrimitiveTypeKind)
             {
                 case PrimitiveTypeKind.String:
-                    return edmType.Facets.TryGetValue("MaxLength", false, out maxLength) && !maxLength.IsUnbounded && maxLength.Value != null
-                        ? TypeUsage.CreateStringTypeUsage(Store("varchar"), true, false, (int)maxLength.Value)
+                    return length.HasValue
+                        ? TypeUsage.CreateStringTypeUsage(Store("varchar"), true, false, length.Value)
                         : TypeUsage.CreateStringTypeUsage(Store("text"), true, false);
                 case PrimitiveTypeKind.Binary:
                     return TypeUsage.CreateBinaryTypeUsage(Store("bytea"), false);

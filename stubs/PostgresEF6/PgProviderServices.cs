@@ -49,7 +49,7 @@ namespace PostgresEF6
 
         protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
         {
-            return new PgProviderManifest();
+            return PgProviderManifest.Instance;
         }
 
         // CREATE and DROP DATABASE run from the server's maintenance database.
@@ -144,12 +144,8 @@ namespace PostgresEF6
         static string ColumnType(EdmProperty property)
         {
             var name = property.TypeUsage.EdmType.Name;
-            Facet maxLength;
-            if (name == "varchar" && property.TypeUsage.Facets.TryGetValue("MaxLength", false, out maxLength) && !maxLength.IsUnbounded && maxLength.Value != null)
-            {
-                return "varchar(" + maxLength.Value + ")";
-            }
-            return name;
+            var length = PgProviderManifest.MaxLength(property.TypeUsage);
+            return name == "varchar" && length.HasValue ? "varchar(" + length + ")" : name;
         }
     }
 }

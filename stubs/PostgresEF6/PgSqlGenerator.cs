@@ -402,18 +402,7 @@ namespace PostgresEF6
         // Modification trees type their values in the model's own types, queries in store types.
         static string TypeName(TypeUsage type)
         {
-            var primitive = (PrimitiveType)type.EdmType;
-            if (primitive.NamespaceName != "Edm") return primitive.Name;
-            switch (primitive.PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.String: return "text";
-                case PrimitiveTypeKind.Binary: return "bytea";
-                case PrimitiveTypeKind.Boolean: return "bool";
-                case PrimitiveTypeKind.Int32: return "int4";
-                case PrimitiveTypeKind.Double: return "float8";
-                case PrimitiveTypeKind.DateTime: return "timestamp";
-                default: throw new NotSupportedException("No PostgreSQL type for " + primitive.PrimitiveTypeKind + ".");
-            }
+            return type.EdmType.NamespaceName == "Edm" ? PgProviderManifest.Instance.GetStoreType(type).EdmType.Name : type.EdmType.Name;
         }
 
         string Scalar(DbExpression expression)
