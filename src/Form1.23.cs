@@ -103,6 +103,7 @@ namespace WinFormsEF2
                         if (obchod.Count() == 1)
                         {
                             objedn.Obchod = obchod[0];
+                            objedn.ObchodId = obchod[0].ObchodId;
                         }
                     }
                 }

@@ -10,6 +10,7 @@ namespace WinFormsEF2.Tests
         public void OrdersAreAddedEditedFoundAndDeleted()
         {
             var shop = Own.Shop();
+            var other = Own.Shop();
             var kept = Own.Unique("Regál");
             var deleted = Own.Unique("Lampa");
             double before;
@@ -24,25 +25,32 @@ namespace WinFormsEF2.Tests
                 Ui.Click(form, "buttonAdministraceObjednavkyPridat");
                 Ui.Type(form, "textBoxAdministraceObjednavkyZbozi", deleted);
                 Ui.Type(form, "textBoxAdministraceObjednavkyCena", "40");
+                Ui.Choose(form, "comboBoxAdministraceObjednavkyObchod", shop.Nazev + "," + shop.AdresaMesto);
                 Ui.Click(form, "buttonAdministraceObjednavkyPridat");
                 Ui.Pick(form, "listViewAdministraceObjednavky", r => r[1] == kept);
                 Ui.Type(form, "textBoxAdministraceObjednavkyCena", "250");
+                Ui.Choose(form, "comboBoxAdministraceObjednavkyObchod", other.Nazev + "," + other.AdresaMesto);
                 Ui.Click(form, "buttonAdministraceObjednavkyUpravit");
                 Ui.Pick(form, "listViewAdministraceObjednavky", r => r[1] == deleted);
+                Ui.Choose(form, "comboBoxAdministraceObjednavkyObchod", null);
+                Ui.Click(form, "buttonAdministraceObjednavkyUpravit");
+                var withoutShop = Ui.Rows(form, "listViewAdministraceObjednavky").Single(r => r[1] == deleted)[4];
+                Ui.Pick(form, "listViewAdministraceObjednavky", r => r[1] == deleted);
                 Ui.Click(form, "buttonAdministraceObjednavkyOdstranit");
-                Ui.Type(form, "textBoxAdministraceObjednavkyFiltr", shop.Nazev);
+                Ui.Type(form, "textBoxAdministraceObjednavkyFiltr", other.Nazev);
                 Ui.Click(form, "buttonAdministraceObjednavkyNajit");
                 var rows = Ui.Rows(form, "listViewAdministraceObjednavky");
                 form.Close();
-                return rows;
+                return new { rows, withoutShop };
             });
-            Assert.Equal(new[] { "Objednávka vložena", "Objednávka vložena", "Objednávka upravena", "Objednávka odstraněna" }, Ui.Messages);
-            Assert.Equal(new[] { kept }, found.Select(r => r[1]));
-            Assert.Equal("250 Kč", found[0][2]);
+            Assert.Equal(new[] { "Objednávka vložena", "Objednávka vložena", "Objednávka upravena", "Objednávka upravena", "Objednávka odstraněna" }, Ui.Messages);
+            Assert.Equal("", found.withoutShop);
+            Assert.Equal(new[] { kept }, found.rows.Select(r => r[1]));
+            Assert.Equal(new[] { "250 Kč", other.Nazev + "," + other.AdresaMesto }, new[] { found.rows[0][2], found.rows[0][4] });
             using (var db = new KnihovnaContext())
             {
                 var order = db.Objednavkas.Single(o => o.Zbozi == kept);
-                Assert.Equal(shop.ObchodId, order.ObchodId);
+                Assert.Equal(other.ObchodId, order.ObchodId);
                 Assert.False(db.Objednavkas.Any(o => o.Zbozi == deleted));
                 Assert.Equal(before + 250, db.Nastavenis.First().vydaje, 6);
             }
