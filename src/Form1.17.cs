@@ -230,12 +230,17 @@ namespace WinFormsEF2
                     return;
                 }
 
-                // A blank or whitespace-only code is stored as null. Convert.ToInt32 throws on
-                // text that is not a whole number within Int32 range, so such input is not caught
-                // here.
+                // A blank or whitespace-only code is stored as null. Text that is not a whole
+                // number within Int32 range is rejected with a message.
                 if (string.IsNullOrWhiteSpace(textBoxZaznamyUzivateleCKod.Text) == false)
                 {
-                    ckod = Convert.ToInt32(textBoxZaznamyUzivateleCKod.Text);
+                    int hodnota;
+                    if (int.TryParse(textBoxZaznamyUzivateleCKod.Text, out hodnota) == false)
+                    {
+                        MessageBox.Show("Čárový kód musí být celé číslo");
+                        return;
+                    }
+                    ckod = hodnota;
                     // The lambda captures ckod; it holds a value in this branch, so the query
                     // compares against that number.
                     List<Uzivatel> existujeCKod = db.Uzivatels.Where(m => m.CKod == ckod).ToList();
@@ -330,7 +335,13 @@ namespace WinFormsEF2
 
                 if (string.IsNullOrWhiteSpace(textBoxZaznamyUzivateleCKod.Text) == false)
                 {
-                    ckod = Convert.ToInt32(textBoxZaznamyUzivateleCKod.Text);
+                    int hodnota;
+                    if (int.TryParse(textBoxZaznamyUzivateleCKod.Text, out hodnota) == false)
+                    {
+                        MessageBox.Show("Čárový kód musí být celé číslo");
+                        return;
+                    }
+                    ckod = hodnota;
                     // Excludes the member being edited, so keeping their own code is not a clash.
                     List<Uzivatel> existujeCKod = db.Uzivatels.Where(m => m.CKod == ckod && m.UzivatelId != uzivatel.UzivatelId).ToList();
 
