@@ -575,8 +575,11 @@ namespace WinFormsEF2
         private void listViewAdministraceObjednavky_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextComboBoxesAdministraceObjednavky();
-            // Reads the first selected row. A mouse click in the list normally selects the row
-            // under the pointer before this runs.
+            if (listViewAdministraceObjednavky.SelectedItems.Count < 1)
+            {
+                return;
+            }
+            // Reads the first selected row.
             Objednavka i = listViewAdministraceObjednavky.SelectedItems[0].Tag as Objednavka;
             textBoxAdministraceObjednavkyCena.Text = i.Cena.ToString();
             textBoxAdministraceObjednavkyZbozi.Text = i.Zbozi;
@@ -602,10 +605,13 @@ namespace WinFormsEF2
                     return;
                 }
                 double number;
-                // The result of TryParse is ignored. Text that does not parse leaves number at 0,
-                // so "abc" saves an order with price 0 and adds nothing to the expenses. The parse
-                // uses the current culture's decimal separator.
-                double.TryParse(cena, out number);
+                // Text that does not parse is rejected with a message and no order is saved. The
+                // parse uses the current culture's decimal separator.
+                if (!double.TryParse(cena, out number))
+                {
+                    MessageBox.Show("Cena musí být číslo");
+                    return;
+                }
                 // Overflowing input such as "1e999" parses to infinity. It is forced to 0 here so
                 // the running total never becomes infinite or NaN.
                 if (double.IsNaN(number) || double.IsInfinity(number))
