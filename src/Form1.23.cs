@@ -34,10 +34,12 @@ namespace WinFormsEF2
                 }
 
                 double cena;
-                // If parsing fails, TryParse leaves cena at 0, so text like "abc" saves the order
-                // with price 0 instead of stopping. The expense total still drops by the old
-                // price.
-                double.TryParse(cena_text, out cena);
+                // If parsing fails, text like "abc" stops the edit and nothing is saved.
+                if (!double.TryParse(cena_text, out cena))
+                {
+                    MessageBox.Show("Cena musí být číslo");
+                    return;
+                }
 
                 // A parsed NaN or infinity is set to 0 so the order's price and the expense total
                 // stay finite numbers.
