@@ -136,6 +136,8 @@ namespace WinFormsEF2
             listViewAdministraceDLUzivatele.Columns.Add("Město", -2, HorizontalAlignment.Left);
             listViewAdministraceDLUzivatele.Columns.Add("Č. kód", -2, HorizontalAlignment.Left);
 
+            listViewAdministraceDLUzivatele.SelectedIndexChanged += buttonAdministraceDLDluhyObnovit_Click;
+
             listViewAdministraceDLDluhy.View = View.Details;
             listViewAdministraceDLDluhy.FullRowSelect = true;
             listViewAdministraceDLDluhy.GridLines = true;
@@ -337,8 +339,8 @@ namespace WinFormsEF2
                 {
                     // The message is built from the rows currently in the debt list, so a text
                     // filter applied to that list also drops those debts from the email. The list
-                    // must show the selected user's debts before sending, otherwise it carries
-                    // another user's rows or none.
+                    // is reloaded whenever the user selection changes, so it shows the selected
+                    // user's debts.
                     emailZprava = emailZprava + "\n\nTyp: " + listViewAdministraceDLDluhy.Items[i].SubItems[0].Text + "\nDní prodlených: " + listViewAdministraceDLDluhy.Items[i].SubItems[1].Text + "\nZaplatit: " + listViewAdministraceDLDluhy.Items[i].SubItems[2].Text + "\nNázev položky: " + listViewAdministraceDLDluhy.Items[i].SubItems[3].Text;
                 }
 
