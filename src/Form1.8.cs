@@ -178,6 +178,10 @@ namespace WinFormsEF2
             // Clear the panel first so that fields this item leaves empty don't keep the previous
             // item's values.
             clearTextComboBoxesPeriodika();
+            if (listViewPeriodika.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // The Tag holds the Polozka stored by fillListViewPeriodika.
             Polozka pol = listViewPeriodika.SelectedItems[0].Tag as Polozka;
 
