@@ -198,8 +198,10 @@ namespace WinFormsEF2
             // match, stays blank instead of showing the previous item's value.
             this.clearTextComboBoxesAV();
 
-            // SelectedItems[0] throws when nothing is selected; a mouse click normally selects the
-            // row under the pointer before this handler runs.
+            if (this.listViewAV.SelectedItems.Count < 1)
+            {
+                return;
+            }
             var lvi = this.listViewAV.SelectedItems[0].Tag as Polozka;
 
             this.textBoxAVNazev.Text = lvi.Nazev;

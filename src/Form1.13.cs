@@ -176,7 +176,10 @@ namespace WinFormsEF2
         {
             clearTextComboBoxesKD();
 
-            // Assumes a row is selected when the click arrives; an empty selection throws here.
+            if (listViewKD.SelectedItems.Count < 1)
+            {
+                return;
+            }
             var it = listViewKD.SelectedItems[0].Tag as Polozka;
 
             //nacteni textu

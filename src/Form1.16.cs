@@ -45,6 +45,10 @@ namespace WinFormsEF2
             // Old values are cleared first so that no field keeps data from the previously
             // selected record.
             clearTextBoxesZaznamyNakladatelstvi();
+            if (listViewZaznamyNakladatelstvi.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // Reads the entity kept in Tag by the fill method. It is a detached copy from a
             // disposed context, so it only fills the text boxes and is never saved directly.
             Nakladatelstvi nakladatelstvi = listViewZaznamyNakladatelstvi.SelectedItems[0].Tag as Nakladatelstvi;
@@ -260,6 +264,10 @@ namespace WinFormsEF2
         private void listViewZaznamyKnihovny_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyKnihovny();
+            if (listViewZaznamyKnihovny.SelectedItems.Count < 1)
+            {
+                return;
+            }
             Knihovna knihovna = listViewZaznamyKnihovny.SelectedItems[0].Tag as Knihovna;
             textBoxZaznamyKnihovnyNazev.Text = knihovna.Nazev;
             textBoxZaznamyKnihovnyTelefon.Text = knihovna.Telefon;
@@ -443,6 +451,10 @@ namespace WinFormsEF2
         private void listViewZaznamyObchody_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyObchody();
+            if (listViewZaznamyObchody.SelectedItems.Count < 1)
+            {
+                return;
+            }
             Obchod obchod = listViewZaznamyObchody.SelectedItems[0].Tag as Obchod;
             textBoxZaznamyObchodyNazev.Text = obchod.Nazev;
             textBoxZaznamyObchodyTelefon.Text = obchod.Telefon;

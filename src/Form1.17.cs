@@ -202,8 +202,10 @@ namespace WinFormsEF2
         private void listViewZaznamyUzivatele_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyUzivatele();
-            // Reads SelectedItems[0] without checking the count; this relies on a mouse click on a
-            // row selecting it.
+            if (listViewZaznamyUzivatele.SelectedItems.Count < 1)
+            {
+                return;
+            }
             Uzivatel polozkalistView = listViewZaznamyUzivatele.SelectedItems[0].Tag as Uzivatel;
             textBoxZaznamyUzivateleJmeno.Text = polozkalistView.Jmeno;
             textBoxZaznamyUzivatelePrijmeni.Text = polozkalistView.Prijmeni;
@@ -482,6 +484,10 @@ namespace WinFormsEF2
         private void listViewZaznamyAutori_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyAutori();
+            if (listViewZaznamyAutori.SelectedItems.Count < 1)
+            {
+                return;
+            }
             Autor polozkalistView = listViewZaznamyAutori.SelectedItems[0].Tag as Autor;
             textBoxZaznamyAutoriJmeno.Text = polozkalistView.Jmeno;
             textBoxZaznamyAutoriPrijmeni.Text = polozkalistView.Prijmeni;

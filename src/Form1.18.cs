@@ -167,6 +167,10 @@ namespace WinFormsEF2
         private void listViewZaznamyKategorie_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyKategorie();
+            if (listViewZaznamyKategorie.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // The text box takes the clicked row's value, ready to be edited and saved by Upravit.
             Kategorie kategorie = listViewZaznamyKategorie.SelectedItems[0].Tag as Kategorie;
             textBoxZaznamyKategorieKategorie.Text = kategorie.P_Kategorie;
@@ -331,6 +335,10 @@ namespace WinFormsEF2
             // The field is cleared first so it never shows the previous value next to a new
             // selection.
             clearTextBoxesZaznamyDMaterialy();
+            if (listViewZaznamyDMaterialy.SelectedItems.Count < 1)
+            {
+                return;
+            }
             DoprovodnyMaterial dmaterial = listViewZaznamyDMaterialy.SelectedItems[0].Tag as DoprovodnyMaterial;
             textBoxZaznamyDMaterialyDMat.Text = dmaterial.P_DoprovodnyMaterial;
         }
@@ -503,6 +511,10 @@ namespace WinFormsEF2
         private void listViewZaznamyJDokumentu_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyJDokumentu();
+            if (listViewZaznamyJDokumentu.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // The language is read from the selected row's Tag, which holds the entity loaded when
             // the list was filled.
             JazykDokumentu jdokumentu = listViewZaznamyJDokumentu.SelectedItems[0].Tag as JazykDokumentu;

@@ -171,6 +171,10 @@ namespace WinFormsEF2
         private void listViewZaznamyTNosicu_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyTNosicu();
+            if (listViewZaznamyTNosicu.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // This takes the first selected row, and its Tag must hold a TypNosice as set by the
             // fill method.
             TypNosice polozka = listViewZaznamyTNosicu.SelectedItems[0].Tag as TypNosice;
@@ -355,6 +359,10 @@ namespace WinFormsEF2
         private void listViewZaznamyPeriodicita_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyPeriodicita();
+            if (listViewZaznamyPeriodicita.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // The Tag must hold the Periodicita set by fillListViewZaznamyPeriodicita.
             Periodicita polozka = listViewZaznamyPeriodicita.SelectedItems[0].Tag as Periodicita;
             textBoxZaznamyPeriodicitaPeriodicita.Text = polozka.P_Periodicita;
@@ -530,6 +538,10 @@ namespace WinFormsEF2
         private void listViewZaznamyFormaty_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesZaznamyFormaty();
+            if (listViewZaznamyFormaty.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // The Tag must hold the Format set by fillListViewZaznamyFormaty.
             Format polozka = listViewZaznamyFormaty.SelectedItems[0].Tag as Format;
             textBoxZaznamyFormatyFormaty.Text = polozka.P_Format;

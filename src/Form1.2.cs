@@ -231,6 +231,10 @@ namespace WinFormsEF2
             // when the new item has no publisher, language, material, authors or categories.
             clearTextComboBoxesMonografie();
 
+            if (listViewPolozky.SelectedItems.Count < 1)
+            {
+                return;
+            }
             // The tag holds the item stored when the list was filled. Its relations are read from
             // that object, not reloaded.
             Polozka pol = listViewPolozky.SelectedItems[0].Tag as Polozka;

@@ -430,10 +430,14 @@ namespace WinFormsEF2
         {
             listViewAdministraceVUVypujcky.Items.Clear();
 
+            if (listViewAdministraceVUUzivatele.SelectedItems.Count < 1)
+            {
+                return;
+            }
+
             using (var kontext = new KnihovnaContext())
             {
-                // MouseClick fires only when a row is under the cursor, so a selected item is
-                // expected here. The Tag's user is loaded again by id in this context.
+                // The Tag's user is loaded again by id in this context.
                 var polozkalistVievAdministraceVUUzivatel = listViewAdministraceVUUzivatele.SelectedItems[0].Tag as Uzivatel;
                 var uziv = kontext.Uzivatels.Where(b => b.UzivatelId == polozkalistVievAdministraceVUUzivatel.UzivatelId).SingleOrDefault();
 

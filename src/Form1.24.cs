@@ -13,11 +13,15 @@ namespace WinFormsEF2
         {
             listViewAdministraceRURezervace.Items.Clear();
 
+            if (listViewAdministraceRUUzivatele.SelectedItems.Count < 1)
+            {
+                return;
+            }
+
             using (var dbcontext = new KnihovnaContext())
             {
-                // Assumes a selected row; the click handler runs only when the mouse hits an item,
-                // which selects it. The user is re-read by id so the query uses current data, not
-                // the copy stored in the Tag.
+                // The user is re-read by id so the query uses current data, not the copy stored
+                // in the Tag.
                 Uzivatel uzivatel = listViewAdministraceRUUzivatele.SelectedItems[0].Tag as Uzivatel;
                 uzivatel = dbcontext.Uzivatels.SingleOrDefault(b => b.UzivatelId == uzivatel.UzivatelId);
                 // Only records with VR == 2 are shown here as reservations; the debt screens use
@@ -181,6 +185,11 @@ namespace WinFormsEF2
         private void listViewAdministraceDLUzivatele_MouseClick(object sender, MouseEventArgs e)
         {
             listViewAdministraceDLDluhy.Items.Clear();
+
+            if (listViewAdministraceDLUzivatele.SelectedItems.Count < 1)
+            {
+                return;
+            }
 
             using (var dbcontext = new KnihovnaContext())
             {

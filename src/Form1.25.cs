@@ -406,6 +406,10 @@ namespace WinFormsEF2
         private void listViewNastaveniSU_MouseClick(object sender, MouseEventArgs e)
         {
             clearTextBoxesNastaveniSU();
+            if (listViewNastaveniSU.SelectedItems.Count < 1)
+            {
+                return;
+            }
             var selectedUcet = listViewNastaveniSU.SelectedItems[0].Tag as Ucet;
             textBoxNastaveniSUJmeno.Text = selectedUcet.Jmeno;
             textBoxNastaveniSUPrijmeni.Text = selectedUcet.Prijmeni;

@@ -248,6 +248,10 @@ namespace WinFormsEF2
             // The form is cleared first so that values from the previously selected document do
             // not stay in a field the new one leaves empty, such as a null publisher.
             clearTextComboBoxesED();
+            if (listViewED.SelectedItems.Count < 1)
+            {
+                return;
+            }
             var zaznam = listViewED.SelectedItems[0].Tag as Polozka;
 
             textBoxEDNazev.Text = zaznam.Nazev;
