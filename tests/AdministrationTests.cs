@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace WinFormsEF2.Tests
@@ -10,11 +11,17 @@ namespace WinFormsEF2.Tests
         public void SendingToAReaderWithAnOverdueLoanMailsTheItem()
         {
             var form = Ui.MainWindow();
+            Readers.Add("Eva", "Prošlá", "eva@mail.example", DateTime.Today.AddDays(-3));
             var before = Mail.Count();
             var debts = Ui.Run(() =>
             {
                 Ui.Click(form, "registrDlužníkůToolStripMenuItem");
-                Ui.Pick(form, "listViewAdministraceDLUzivatele", r => r[1] == "Petr" && r[2] == "Svoboda");
+                Ui.Pick(form, "listViewAdministraceDLUzivatele", r => r[1] == "Eva" && r[2] == "Prošlá");
+                // The arrow keys move the selection to the reader with no click.
+                foreach (ListViewItem item in Ui.Control<ListView>(form, "listViewAdministraceDLUzivatele").Items)
+                {
+                    item.Selected = item.SubItems[1].Text == "Petr" && item.SubItems[2].Text == "Svoboda";
+                }
                 var rows = Ui.Rows(form, "listViewAdministraceDLDluhy");
                 Ui.Click(form, "buttonAdministraceDLPoslat");
                 form.Close();

@@ -136,6 +136,12 @@ namespace WinFormsEF2.Tests
                 Press(form, s, "VycistitPole");
             });
             Assert.All(Ui.Run(() => Fields(form, s)), text => Assert.Equal("", text));
+            Ui.Run(() =>
+            {
+                Ui.Pick(form, s.List, r => r[1] == edited);
+                Ui.Pick(form, s.List, null);
+            });
+            Assert.All(Ui.Run(() => Fields(form, s)), text => Assert.Equal("", text));
 
             var left = Ui.Run(() =>
             {

@@ -65,6 +65,9 @@ namespace WinFormsEF2.Tests
                 Ui.Click(form, "objednávkyToolStripMenuItem");
                 Ui.Type(form, "textBoxAdministraceObjednavkyCena", "100");
                 Ui.Click(form, "buttonAdministraceObjednavkyPridat");
+                Ui.Type(form, "textBoxAdministraceObjednavkyZbozi", "Papír");
+                Ui.Type(form, "textBoxAdministraceObjednavkyCena", "sto");
+                Ui.Click(form, "buttonAdministraceObjednavkyPridat");
                 Ui.Click(form, "buttonAdministraceObjednavkyUpravit");
                 Ui.Click(form, "buttonAdministraceObjednavkyPrevzit");
                 Ui.Click(form, "buttonAdministraceObjednavkyOdstranit");
@@ -74,7 +77,7 @@ namespace WinFormsEF2.Tests
             });
             Assert.Equal(new[]
             {
-                "Objednávka musí mít zboží a cenu", "Musíte vybrat objednávku", "Musíte vybrat objednávku",
+                "Objednávka musí mít zboží a cenu", "Cena musí být číslo", "Musíte vybrat objednávku", "Musíte vybrat objednávku",
                 "Musíte vybrat objednávku", "Musíte vybrat objednávku"
             }, Ui.Messages);
         }

@@ -73,6 +73,9 @@ namespace WinFormsEF2.Tests
                 Assert.All(boxes, b => Assert.Equal("", Ui.Control<TextBox>(form, b[0]).Text));
                 Ui.Pick(form, list, r => r.Contains(first));
                 Assert.All(boxes, b => Assert.Equal(b[1], Ui.Control<TextBox>(form, b[0]).Text));
+                Ui.Pick(form, list, null);
+                Assert.All(boxes, b => Assert.Equal("", Ui.Control<TextBox>(form, b[0]).Text));
+                Ui.Pick(form, list, r => r.Contains(first));
 
                 Ui.Type(form, name, edited);
                 Ui.Click(form, "buttonZaznamy" + screen + "Upravit");
@@ -141,9 +144,10 @@ namespace WinFormsEF2.Tests
                 Add(form, "Uzivatele", "Jmeno=Jan;Prijmeni=" + surname + ";Telefon=111;CKod=" + code);
                 Add(form, "Uzivatele", "Prijmeni=" + Unique("Jiny") + ";CKod=" + code);
                 Add(form, "Uzivatele", "Prijmeni=" + surname + ";CKod=");
+                Add(form, "Uzivatele", "Prijmeni=" + Unique("Jiny") + ";CKod=12a");
                 form.Close();
             });
-            Assert.Equal(new[] { "Uživatel vložen", "Uživatel s tímto čárovým kódem již existuje", "Uživatel již existuje" }, Ui.Messages);
+            Assert.Equal(new[] { "Uživatel vložen", "Uživatel s tímto čárovým kódem již existuje", "Uživatel již existuje", "Čárový kód musí být celé číslo" }, Ui.Messages);
         }
 
         [Fact]

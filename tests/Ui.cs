@@ -142,12 +142,13 @@ namespace WinFormsEF2.Tests
             });
         }
 
-        /// <summary>Selects the first row of a list that fits, then clicks it.</summary>
+        /// <summary>Selects the first row of a list that fits, then clicks it. With no row, the
+        /// click leaves nothing selected, as a control-click on the selected row does.</summary>
         public static void Pick(object form, string listView, Func<string[], bool> row)
         {
             var list = Control<ListView>(form, listView);
             foreach (ListViewItem item in list.Items) item.Selected = false;
-            list.Items.Cast<ListViewItem>().First(i => row(Cells(i))).Selected = true;
+            if (row != null) list.Items.Cast<ListViewItem>().First(i => row(Cells(i))).Selected = true;
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
         }
