@@ -1,226 +1,793 @@
-using System;
-using System.Data;
-using System.Linq;
-using System.Windows.Forms;
-
 namespace WinFormsEF2
 {
-    public partial class Form1 : Form
+    public partial class Form1 : System.Windows.Forms.Form
     {
-        private void buttonAVPridat_Click(object sender, EventArgs e)
+        private void InitializeComponent()
         {
-            using (KnihovnaContext db = new KnihovnaContext())
-            {
-                var novaPolozka = new
-                {
-                    nazev = textBoxAVNazev.Text,
-                    ISMN = textBoxAVISMN.Text
-                };
-
-                if (novaPolozka.nazev == "")
-                {
-                    MessageBox.Show("Položka musí mít název");
-                    return;
-                }
-
-                var existing = db.Polozkas.Where(m => m.Typ.P_Typ == "Audiovizualni" &&
-                                                      m.Nazev == novaPolozka.nazev &&
-                                                      m.MRCc == novaPolozka.ISMN).ToList();
-                if (existing.Count() == 1) //pokud existuje zvysime pocet a knihu ulozime
-                {
-                    int pocetNovych = 0;
-                    if (!string.IsNullOrWhiteSpace(textBoxAVPocet.Text))
-                    {
-                        Int32.TryParse(textBoxAVPocet.Text, out pocetNovych);
-                        if (pocetNovych > 0)
-                        {
-                            existing.First().Pocet += pocetNovych;
-                        }
-                        else //pokud se nastavi u existující 0 ks tak automaticky pricti 1
-                        {
-                            existing.First().Pocet += 1;
-                        }
-                    }
-                    else
-                    {
-                        existing.First().Pocet += 1;
-                    }
-                }
-
-                else // pokud neexistuje 
-                {
-                    int output;
-                    int? ckod;
-                    int? cena;
-                    int pocet;
-
-                    if (Int32.TryParse(textBoxAVCKod.Text, out output))
-                    {
-                        ckod = output;
-                        var existingCKod = db.Polozkas.Where(m => m.CKod == ckod).ToList();
-                        if (existingCKod.Count() == 1)
-                        {
-                            MessageBox.Show("Položka s tímto čárovým kódem již existuje");
-                            return;
-                        }
-                    }
-                    else
-                    {
-                        ckod = null;
-                    }
-                    if (Int32.TryParse(textBoxAVCena.Text, out output))
-                    {
-                        cena = output;
-                    }
-                    else
-                    {
-                        cena = null;
-                    }
-                    if (Int32.TryParse(textBoxAVPocet.Text, out output))
-                    {
-                        if (output < 1)
-                            output = 1;
-                        pocet = output;
-                    }
-                    else
-                    {
-                        pocet = 1;
-                    }
-
-
-
-                    var k = new Polozka
-                    {
-                        Nazev = textBoxAVNazev.Text,
-                        Podnazev = textBoxAVPodnazev.Text,
-                        Anotace = textBoxAVAnotace.Text,
-                        MRCc = textBoxAVISMN.Text,
-                        Cena = cena,
-                        CKod = ckod,
-                        Pocet = pocet
-                    };
-
-                    if (comboBoxAVTypNosice.SelectedItem != null)
-                    {
-                        var existingTN = db.TypNosices.Where(m => m.P_TypNosice == comboBoxAVTypNosice.SelectedItem.ToString()).ToList();
-                        if (existingTN.Count() == 1)
-                        {
-                            k.TypNosice = existingTN[0];
-                        }
-                    }
-
-                    if (comboBoxAVFormat.SelectedItem != null)
-                    {
-                        var existingF = db.Formats.Where(m => m.P_Format == comboBoxAVFormat.SelectedItem.ToString()).ToList();
-                        if (existingF.Count() == 1)
-                        {
-                            k.Format = existingF[0];
-                        }
-                    }
-                    if (comboBoxAVJazyk.SelectedItem != null)
-                    {
-                        var existingJ = db.JazykDokumentus.Where(m => m.P_JazykDokumentu == comboBoxAVJazyk.SelectedItem.ToString()).ToList();
-                        if (existingJ.Count() == 1)
-                        {
-                            k.JazykDokumentu = existingJ[0];
-                        }
-                    }
-                    if (comboBoxAVKategorie1.SelectedItem != null)
-                    {
-                        var existingK = db.Kategories.Where(m => m.P_Kategorie == comboBoxAVKategorie1.SelectedItem.ToString()).ToList();
-                        if (existingK.Count() == 1)
-                        {
-                            k.Kategories.Add(existingK[0]);
-                        }
-                    }
-                    if (comboBoxAVKategorie2.SelectedItem != null)
-                    {
-                        var existingK = db.Kategories.Where(m => m.P_Kategorie == comboBoxAVKategorie2.SelectedItem.ToString()).ToList();
-                        if (existingK.Count() == 1)
-                        {
-                            k.Kategories.Add(existingK[0]);
-                        }
-                    }
-                    if (comboBoxAVKategorie3.SelectedItem != null)
-                    {
-                        var existingK = db.Kategories.Where(m => m.P_Kategorie == comboBoxAVKategorie3.SelectedItem.ToString()).ToList();
-                        if (existingK.Count() == 1)
-                        {
-                            k.Kategories.Add(existingK[0]);
-                        }
-                    }
-                    if (comboBoxAVKategorie4.SelectedItem != null)
-                    {
-                        var existingK = db.Kategories.Where(m => m.P_Kategorie == comboBoxAVKategorie4.SelectedItem.ToString()).ToList();
-                        if (existingK.Count() == 1)
-                        {
-                            k.Kategories.Add(existingK[0]);
-                        }
-                    }
-
-                    if (comboBoxAVAutori1.SelectedItem != null)
-                    {
-                        string selectedAutor = comboBoxAVAutori1.SelectedItem.ToString();
-                        var autor = selectedAutor.Split(' ');
-                        if (autor.Count() == 2)
-                        {
-                            var autor1jmeno = autor[0];
-                            var autor1prijmeni = autor[1];
-
-                            var existingA = db.Autors.Where(m => m.Jmeno == autor1jmeno && m.Prijmeni == autor1prijmeni).ToList();
-                            if (existingA.Count() == 1)
-                            {
-                                k.Autors.Add(existingA[0]);
-                            }
-                        }
-                    }
-                    if (comboBoxAVAutori2.SelectedItem != null)
-                    {
-                        string selectedAutor = comboBoxAVAutori2.SelectedItem.ToString();
-                        var autor = selectedAutor.Split(' ');
-                        if (autor.Count() == 2)
-                        {
-                            var autor2jmeno = autor[0];
-                            var autor2prijmeni = autor[1];
-
-                            var existingA = db.Autors.Where(m => m.Jmeno == autor2jmeno && m.Prijmeni == autor2prijmeni).ToList();
-                            if (existingA.Count() == 1)
-                            {
-                                k.Autors.Add(existingA[0]);
-                            }
-                        }
-                    }
-                    if (comboBoxAVAutori3.SelectedItem != null)
-                    {
-                        string selectedAutor = comboBoxAVAutori3.SelectedItem.ToString();
-                        var autor = selectedAutor.Split(' ');
-                        if (autor.Count() == 2)
-                        {
-                            var autor3jmeno = autor[0];
-                            var autor3prijmeni = autor[1];
-
-                            var existingA = db.Autors.Where(m => m.Jmeno == autor3jmeno && m.Prijmeni == autor3prijmeni).ToList();
-                            if (existingA.Count() == 1)
-                            {
-                                k.Autors.Add(existingA[0]);
-                            }
-                        }
-                    }
-
-                    var existingTyp = db.Typs.Where(m => m.P_Typ == "Audiovizualni").ToList();
-                    if (existingTyp.Count() == 1)
-                    {
-                        k.Typ = existingTyp[0];
-                    }
-
-                    db.Polozkas.Add(k);
-                }
-                db.SaveChanges();
-
-            }
-            System.Windows.Forms.MessageBox.Show("Položka vložena");
-            fillListViewAV();
+            components = new System.ComponentModel.Container();
+            tableLayoutPanelPolozkyMonografie = new System.Windows.Forms.TableLayoutPanel();
+            label1 = new System.Windows.Forms.Label();
+            labelMonoFiltr = new System.Windows.Forms.Label();
+            buttonMonoVycistitPole = new System.Windows.Forms.Button();
+            textBoxMonoPocet = new System.Windows.Forms.TextBox();
+            textBoxMonoCKod = new System.Windows.Forms.TextBox();
+            labelMonoPocet = new System.Windows.Forms.Label();
+            labelMonoCKod = new System.Windows.Forms.Label();
+            labelMonoAnotace = new System.Windows.Forms.Label();
+            textBoxMonoCena = new System.Windows.Forms.TextBox();
+            textBoxMonoISBN = new System.Windows.Forms.TextBox();
+            textBoxMonoPocetStran = new System.Windows.Forms.TextBox();
+            textBoxMonoMistoVydani = new System.Windows.Forms.TextBox();
+            textBoxMonoRokVydani = new System.Windows.Forms.TextBox();
+            textBoxMonoVydani = new System.Windows.Forms.TextBox();
+            textBoxMonoPodnazev = new System.Windows.Forms.TextBox();
+            labelMonoKategorie = new System.Windows.Forms.Label();
+            labelMonoAutori = new System.Windows.Forms.Label();
+            labelMonoCena = new System.Windows.Forms.Label();
+            labelMonoISBN = new System.Windows.Forms.Label();
+            labelMonoDopMaterial = new System.Windows.Forms.Label();
+            labelMonoPocetStran = new System.Windows.Forms.Label();
+            labelMonoJazyk = new System.Windows.Forms.Label();
+            labelMonoMistoVydani = new System.Windows.Forms.Label();
+            labelMonoRokVydani = new System.Windows.Forms.Label();
+            labelMonoVydani = new System.Windows.Forms.Label();
+            labelMonoNakladatelstvi = new System.Windows.Forms.Label();
+            labelMonoPodnazev = new System.Windows.Forms.Label();
+            listViewPolozky = new System.Windows.Forms.ListView();
+            labelMonoNazev = new System.Windows.Forms.Label();
+            textBoxMonoNazev = new System.Windows.Forms.TextBox();
+            comboBoxMonoNakladatelstvi = new System.Windows.Forms.ComboBox();
+            comboBoxMonoJazyk = new System.Windows.Forms.ComboBox();
+            comboBoxMonoDMaterial = new System.Windows.Forms.ComboBox();
+            comboBoxMonoKategorie1 = new System.Windows.Forms.ComboBox();
+            comboBoxMonoKategorie2 = new System.Windows.Forms.ComboBox();
+            comboBoxMonoKategorie3 = new System.Windows.Forms.ComboBox();
+            comboBoxMonoKategorie4 = new System.Windows.Forms.ComboBox();
+            comboBoxMonoAutori1 = new System.Windows.Forms.ComboBox();
+            comboBoxMonoAutori2 = new System.Windows.Forms.ComboBox();
+            comboBoxMonoAutori3 = new System.Windows.Forms.ComboBox();
+            textBoxMonoAnotace = new System.Windows.Forms.TextBox();
+            buttonMonoPridat = new System.Windows.Forms.Button();
+            buttonMonoUpravit = new System.Windows.Forms.Button();
+            buttonMonoOdstranit = new System.Windows.Forms.Button();
+            textBoxMonoFiltr = new System.Windows.Forms.TextBox();
+            buttonMonoNajit = new System.Windows.Forms.Button();
+            buttonMonoObnovit = new System.Windows.Forms.Button();
+            labelMonoMonografie = new System.Windows.Forms.Label();
+            menuStrip1 = new System.Windows.Forms.MenuStrip();
+            polozkyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            monografieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            periodikumToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            audiovizualniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            kartografickyDokumentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            elektronickyDokumentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            záznamyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            nakladatelstvíToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            knihovnyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            obchodyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            uživateléToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            autořiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            kategorieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            doprovodnéMateriályToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            jazykyDokumentůToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            typyNosičůToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            periodicitaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            formátyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            výpůjčkyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            přidatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            zobrazitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            rezervaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            přidatToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            zobrazitToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            výměnyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            odchozíToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            přidatToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            zobrazitToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            příchozíToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            přidatToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            zobrazitToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            administraceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            objednávkyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            historieObjednávekToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            výpůjčkyUživatelůToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            rezervaceUživatelůToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            registrDlužníkůToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            členskéPoplatkyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            historieFinancíToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            nastaveníToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            knihovnaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            systémovéÚčtyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            docházkaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            účetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            exportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            monografieToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            periodikaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            audiovizuálníToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            kartografickéDokumentyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            elektronickéDokumentyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            všechnyPoložkyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            tableLayoutPanelPolozkyED = new System.Windows.Forms.TableLayoutPanel();
+            label4 = new System.Windows.Forms.Label();
+            labelEDFiltr = new System.Windows.Forms.Label();
+            buttonEDVycistitPole = new System.Windows.Forms.Button();
+            textBoxEDPocet = new System.Windows.Forms.TextBox();
+            textBoxEDCKod = new System.Windows.Forms.TextBox();
+            labelEDPocet = new System.Windows.Forms.Label();
+            labelEDCkod = new System.Windows.Forms.Label();
+            labelEDAnotace = new System.Windows.Forms.Label();
+            textBoxEDCena = new System.Windows.Forms.TextBox();
+            textBoxEDISBN = new System.Windows.Forms.TextBox();
+            textBoxEDPocetStran = new System.Windows.Forms.TextBox();
+            textBoxEDRokVydani = new System.Windows.Forms.TextBox();
+            textBoxEDVydani = new System.Windows.Forms.TextBox();
+            textBoxEDPodnazev = new System.Windows.Forms.TextBox();
+            labelEDKategorie = new System.Windows.Forms.Label();
+            labelEDAutori = new System.Windows.Forms.Label();
+            labelEDCena = new System.Windows.Forms.Label();
+            labelEDISBN = new System.Windows.Forms.Label();
+            labelEDDMaterial = new System.Windows.Forms.Label();
+            labelEDPocetStran = new System.Windows.Forms.Label();
+            labelEDJazyk = new System.Windows.Forms.Label();
+            labelEDRokVydani = new System.Windows.Forms.Label();
+            labelEDVydani = new System.Windows.Forms.Label();
+            labelEDNakladatelstvi = new System.Windows.Forms.Label();
+            labelEDPodnazev = new System.Windows.Forms.Label();
+            listViewED = new System.Windows.Forms.ListView();
+            labelEDNazev = new System.Windows.Forms.Label();
+            textBoxEDNazev = new System.Windows.Forms.TextBox();
+            comboBoxEDNakladatelstvi = new System.Windows.Forms.ComboBox();
+            comboBoxEDJazyk = new System.Windows.Forms.ComboBox();
+            comboBoxEDDMaterial = new System.Windows.Forms.ComboBox();
+            comboBoxEDKategorie1 = new System.Windows.Forms.ComboBox();
+            comboBoxEDKategorie2 = new System.Windows.Forms.ComboBox();
+            comboBoxEDKategorie3 = new System.Windows.Forms.ComboBox();
+            comboBoxEDKategorie4 = new System.Windows.Forms.ComboBox();
+            comboBoxEDAutori1 = new System.Windows.Forms.ComboBox();
+            comboBoxEDAutori2 = new System.Windows.Forms.ComboBox();
+            comboBoxEDAutori3 = new System.Windows.Forms.ComboBox();
+            textBoxEDAnotace = new System.Windows.Forms.TextBox();
+            buttonEDPridat = new System.Windows.Forms.Button();
+            buttonEDUpravit = new System.Windows.Forms.Button();
+            buttonEDOdstranit = new System.Windows.Forms.Button();
+            textBoxEDFiltr = new System.Windows.Forms.TextBox();
+            buttonEDNajit = new System.Windows.Forms.Button();
+            buttonEDObnovit = new System.Windows.Forms.Button();
+            labelEDED = new System.Windows.Forms.Label();
+            tableLayoutPanelPolozkyPeriodika = new System.Windows.Forms.TableLayoutPanel();
+            label3 = new System.Windows.Forms.Label();
+            comboBoxPeriodikaPeriodicita = new System.Windows.Forms.ComboBox();
+            labelPeriodikaPeriodicita = new System.Windows.Forms.Label();
+            labelPeriodikaFiltr = new System.Windows.Forms.Label();
+            buttonPeriodikaVycistitPole = new System.Windows.Forms.Button();
+            textBoxPeriodikaPocet = new System.Windows.Forms.TextBox();
+            textBoxPeriodikaCKod = new System.Windows.Forms.TextBox();
+            labelPeriodikaPocet = new System.Windows.Forms.Label();
+            labelPeriodikaCKod = new System.Windows.Forms.Label();
+            labelPeriodikaAnotace = new System.Windows.Forms.Label();
+            textBoxPeriodikaCena = new System.Windows.Forms.TextBox();
+            textBoxPeriodikaISSN = new System.Windows.Forms.TextBox();
+            textBoxPeriodikaPocetStran = new System.Windows.Forms.TextBox();
+            textBoxPeriodikaRokVydani = new System.Windows.Forms.TextBox();
+            textBoxPeriodikaCislo = new System.Windows.Forms.TextBox();
+            textBoxPeriodikaPodnazev = new System.Windows.Forms.TextBox();
+            labelPeriodikaKategorie = new System.Windows.Forms.Label();
+            labelPeriodikaAutori = new System.Windows.Forms.Label();
+            labelPeriodikaCena = new System.Windows.Forms.Label();
+            labelPeriodikaISSN = new System.Windows.Forms.Label();
+            labelPeriodikaDMaterial = new System.Windows.Forms.Label();
+            labelPeriodikaPocetStran = new System.Windows.Forms.Label();
+            labelPeriodikaJazyk = new System.Windows.Forms.Label();
+            labelPeriodikaRokVydani = new System.Windows.Forms.Label();
+            labelPeriodikaCislo = new System.Windows.Forms.Label();
+            labelPeriodikaNakladatelstvi = new System.Windows.Forms.Label();
+            labelPeriodikaPodnazev = new System.Windows.Forms.Label();
+            listViewPeriodika = new System.Windows.Forms.ListView();
+            labelPeriodikaNazev = new System.Windows.Forms.Label();
+            textBoxPeriodikaNazev = new System.Windows.Forms.TextBox();
+            comboBoxPeriodikaNakladatelstvi = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaJazyk = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaDMaterial = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaKategorie1 = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaKategorie2 = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaKategorie3 = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaKategorie4 = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaAutori1 = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaAutori2 = new System.Windows.Forms.ComboBox();
+            comboBoxPeriodikaAutori3 = new System.Windows.Forms.ComboBox();
+            textBoxPeriodikaAnotace = new System.Windows.Forms.TextBox();
+            buttonPeriodikaPridat = new System.Windows.Forms.Button();
+            buttonPeriodikaUpravit = new System.Windows.Forms.Button();
+            buttonPeriodikaOdstranit = new System.Windows.Forms.Button();
+            textBoxPeriodikaFiltr = new System.Windows.Forms.TextBox();
+            buttonPeriodikaNajit = new System.Windows.Forms.Button();
+            buttonPeriodikaObnovit = new System.Windows.Forms.Button();
+            labelPeriodikaPeriodika = new System.Windows.Forms.Label();
+            tableLayoutPanelPolozkyAV = new System.Windows.Forms.TableLayoutPanel();
+            label2 = new System.Windows.Forms.Label();
+            labelAVFiltr = new System.Windows.Forms.Label();
+            buttonAVVycistitPole = new System.Windows.Forms.Button();
+            textBoxAVPocet = new System.Windows.Forms.TextBox();
+            textBoxAVCKod = new System.Windows.Forms.TextBox();
+            labelAVPocet = new System.Windows.Forms.Label();
+            labelAVCKod = new System.Windows.Forms.Label();
+            labelAVAnotace = new System.Windows.Forms.Label();
+            textBoxAVCena = new System.Windows.Forms.TextBox();
+            textBoxAVISMN = new System.Windows.Forms.TextBox();
+            textBoxAVPodnazev = new System.Windows.Forms.TextBox();
+            labelAVKategorie = new System.Windows.Forms.Label();
+            labelAVAutori = new System.Windows.Forms.Label();
+            labelAVCena = new System.Windows.Forms.Label();
+            labelAVISMN = new System.Windows.Forms.Label();
+            labelAVFormat = new System.Windows.Forms.Label();
+            labelAVJazyk = new System.Windows.Forms.Label();
+            labelAVTypNosice = new System.Windows.Forms.Label();
+            labelAVPodnazev = new System.Windows.Forms.Label();
+            listViewAV = new System.Windows.Forms.ListView();
+            labelAVNazev = new System.Windows.Forms.Label();
+            textBoxAVNazev = new System.Windows.Forms.TextBox();
+            comboBoxAVTypNosice = new System.Windows.Forms.ComboBox();
+            comboBoxAVJazyk = new System.Windows.Forms.ComboBox();
+            comboBoxAVFormat = new System.Windows.Forms.ComboBox();
+            comboBoxAVKategorie1 = new System.Windows.Forms.ComboBox();
+            comboBoxAVKategorie2 = new System.Windows.Forms.ComboBox();
+            comboBoxAVKategorie3 = new System.Windows.Forms.ComboBox();
+            comboBoxAVKategorie4 = new System.Windows.Forms.ComboBox();
+            comboBoxAVAutori1 = new System.Windows.Forms.ComboBox();
+            comboBoxAVAutori2 = new System.Windows.Forms.ComboBox();
+            comboBoxAVAutori3 = new System.Windows.Forms.ComboBox();
+            textBoxAVAnotace = new System.Windows.Forms.TextBox();
+            buttonAVPridat = new System.Windows.Forms.Button();
+            buttonAVUpravit = new System.Windows.Forms.Button();
+            buttonAVOdstranit = new System.Windows.Forms.Button();
+            textBoxAVFiltr = new System.Windows.Forms.TextBox();
+            buttonAVNajit = new System.Windows.Forms.Button();
+            buttonAVObnovit = new System.Windows.Forms.Button();
+            labelAVAudiovizualni = new System.Windows.Forms.Label();
+            tableLayoutPanelPolozkyKD = new System.Windows.Forms.TableLayoutPanel();
+            label5 = new System.Windows.Forms.Label();
+            textBoxKDMeritko = new System.Windows.Forms.TextBox();
+            labelKDMeritko = new System.Windows.Forms.Label();
+            labelKDFiltr = new System.Windows.Forms.Label();
+            buttonKDVycistitPole = new System.Windows.Forms.Button();
+            textBoxKDPocet = new System.Windows.Forms.TextBox();
+            textBoxKDCKod = new System.Windows.Forms.TextBox();
+            labelKDPocet = new System.Windows.Forms.Label();
+            labelKDCkod = new System.Windows.Forms.Label();
+            labelKDAnotace = new System.Windows.Forms.Label();
+            textBoxKDCena = new System.Windows.Forms.TextBox();
+            textBoxKDPodnazev = new System.Windows.Forms.TextBox();
+            labelKDKategorie = new System.Windows.Forms.Label();
+            labelKDAutori = new System.Windows.Forms.Label();
+            labelKDCena = new System.Windows.Forms.Label();
+            labelKDDMaterial = new System.Windows.Forms.Label();
+            labelKDJazyk = new System.Windows.Forms.Label();
+            labelKDPodnazev = new System.Windows.Forms.Label();
+            listViewKD = new System.Windows.Forms.ListView();
+            labelKDNazev = new System.Windows.Forms.Label();
+            textBoxKDNazev = new System.Windows.Forms.TextBox();
+            comboBoxKDJazyk = new System.Windows.Forms.ComboBox();
+            comboBoxKDDMaterial = new System.Windows.Forms.ComboBox();
+            comboBoxKDKategorie1 = new System.Windows.Forms.ComboBox();
+            comboBoxKDKategorie2 = new System.Windows.Forms.ComboBox();
+            comboBoxKDKategorie3 = new System.Windows.Forms.ComboBox();
+            comboBoxKDKategorie4 = new System.Windows.Forms.ComboBox();
+            comboBoxKDAutori1 = new System.Windows.Forms.ComboBox();
+            comboBoxKDAutori2 = new System.Windows.Forms.ComboBox();
+            comboBoxKDAutori3 = new System.Windows.Forms.ComboBox();
+            textBoxKDAnotace = new System.Windows.Forms.TextBox();
+            buttonKDPridat = new System.Windows.Forms.Button();
+            buttonKDUpravit = new System.Windows.Forms.Button();
+            buttonKDOdstranit = new System.Windows.Forms.Button();
+            textBoxKDFiltr = new System.Windows.Forms.TextBox();
+            buttonKDNajit = new System.Windows.Forms.Button();
+            buttonKDObnovit = new System.Windows.Forms.Button();
+            labelKDKartografickeDokumenty = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyNakladatelstvi = new System.Windows.Forms.TableLayoutPanel();
+            textBoxZaznamyNakladatelstviUlice = new System.Windows.Forms.TextBox();
+            textBoxZaznamyNakladatelstviEmail = new System.Windows.Forms.TextBox();
+            textBoxZaznamyNakladatelstviMesto = new System.Windows.Forms.TextBox();
+            labelZaznamyNakladatelstviMesto = new System.Windows.Forms.Label();
+            labelZaznamyNakladatelstviFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyNakladatelstviVycistitPole = new System.Windows.Forms.Button();
+            textBoxZaznamyNakladatelstviCPopisne = new System.Windows.Forms.TextBox();
+            textBoxZaznamyNakladatelstviTelefon = new System.Windows.Forms.TextBox();
+            labelZaznamyNakladatelstviCPopisne = new System.Windows.Forms.Label();
+            labelZaznamyNakladatelstviUlice = new System.Windows.Forms.Label();
+            labelZaznamyNakladatelstviEmail = new System.Windows.Forms.Label();
+            labelZaznamyNakladatelstviTelefon = new System.Windows.Forms.Label();
+            listViewZaznamyNakladatelstvi = new System.Windows.Forms.ListView();
+            labelZaznamyNakladatelstviNazev = new System.Windows.Forms.Label();
+            textBoxZaznamyNakladatelstviNazev = new System.Windows.Forms.TextBox();
+            buttonZaznamyNakladatelstviPridat = new System.Windows.Forms.Button();
+            buttonZaznamyNakladatelstviUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyNakladatelstviOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyNakladatelstviFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyNakladatelstviNajit = new System.Windows.Forms.Button();
+            buttonZaznamyNakladatelstviObnovit = new System.Windows.Forms.Button();
+            labelZaznamyNakladatelstviNakladatelstvi = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyKnihovny = new System.Windows.Forms.TableLayoutPanel();
+            textBoxZaznamyKnihovnyUlice = new System.Windows.Forms.TextBox();
+            textBoxZaznamyKnihovnyEmail = new System.Windows.Forms.TextBox();
+            textBoxZaznamyKnihovnyMesto = new System.Windows.Forms.TextBox();
+            labelZaznamyKnihovnyMesto = new System.Windows.Forms.Label();
+            labelZaznamyKnihovnyFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyKnihovnyVycistitPole = new System.Windows.Forms.Button();
+            textBoxZaznamyKnihovnyCPopisne = new System.Windows.Forms.TextBox();
+            textBoxZaznamyKnihovnyTelefon = new System.Windows.Forms.TextBox();
+            labelZaznamyKnihovnyCPopisne = new System.Windows.Forms.Label();
+            labelZaznamyKnihovnyUlice = new System.Windows.Forms.Label();
+            labelZaznamyKnihovnyEmail = new System.Windows.Forms.Label();
+            labelZaznamyKnihovnyTelefon = new System.Windows.Forms.Label();
+            listViewZaznamyKnihovny = new System.Windows.Forms.ListView();
+            labelZaznamyKnihovnyNazev = new System.Windows.Forms.Label();
+            textBoxZaznamyKnihovnyNazev = new System.Windows.Forms.TextBox();
+            buttonZaznamyKnihovnyPridat = new System.Windows.Forms.Button();
+            buttonZaznamyKnihovnyUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyKnihovnyOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyKnihovnyFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyKnihovnyNajit = new System.Windows.Forms.Button();
+            buttonZaznamyKnihovnyObnovit = new System.Windows.Forms.Button();
+            labelZaznamyKnihovnyKnihovny = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyObchody = new System.Windows.Forms.TableLayoutPanel();
+            textBoxZaznamyObchodyUlice = new System.Windows.Forms.TextBox();
+            textBoxZaznamyObchodyEmail = new System.Windows.Forms.TextBox();
+            textBoxZaznamyObchodyMesto = new System.Windows.Forms.TextBox();
+            labelZaznamyObchodyMesto = new System.Windows.Forms.Label();
+            labelZaznamyObchodyFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyObchodyVycistitPole = new System.Windows.Forms.Button();
+            textBoxZaznamyObchodyCPopisne = new System.Windows.Forms.TextBox();
+            textBoxZaznamyObchodyTelefon = new System.Windows.Forms.TextBox();
+            labelZaznamyObchodyCPopisne = new System.Windows.Forms.Label();
+            labelZaznamyObchodyUlice = new System.Windows.Forms.Label();
+            labelZaznamyObchodyEmail = new System.Windows.Forms.Label();
+            labelZaznamyObchodyTelefon = new System.Windows.Forms.Label();
+            listViewZaznamyObchody = new System.Windows.Forms.ListView();
+            labelZaznamyObchodyNazev = new System.Windows.Forms.Label();
+            textBoxZaznamyObchodyNazev = new System.Windows.Forms.TextBox();
+            buttonZaznamyObchodyPridat = new System.Windows.Forms.Button();
+            buttonZaznamyObchodyUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyObchodyOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyObchodyFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyObchodyNajit = new System.Windows.Forms.Button();
+            buttonZaznamyObchodyObnovit = new System.Windows.Forms.Button();
+            labelZaznamyObchodyObchody = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyUzivatele = new System.Windows.Forms.TableLayoutPanel();
+            textBoxZaznamyUzivatelePrijmeni = new System.Windows.Forms.TextBox();
+            labelZaznamyUzivatelePrijmeni = new System.Windows.Forms.Label();
+            textBoxZaznamyUzivateleCKod = new System.Windows.Forms.TextBox();
+            labelZaznamyUzivateleCKod = new System.Windows.Forms.Label();
+            textBoxZaznamyUzivateleUlice = new System.Windows.Forms.TextBox();
+            textBoxZaznamyUzivateleEmail = new System.Windows.Forms.TextBox();
+            textBoxZaznamyUzivateleMesto = new System.Windows.Forms.TextBox();
+            labelZaznamyUzivateleMesto = new System.Windows.Forms.Label();
+            labelZaznamyUzivateleFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyUzivateleVycistitPole = new System.Windows.Forms.Button();
+            textBoxZaznamyUzivateleCPopisne = new System.Windows.Forms.TextBox();
+            textBoxZaznamyUzivateleTelefon = new System.Windows.Forms.TextBox();
+            labelZaznamyUzivateleCPopisne = new System.Windows.Forms.Label();
+            labelZaznamyUzivateleUlice = new System.Windows.Forms.Label();
+            labelZaznamyUzivateleEmail = new System.Windows.Forms.Label();
+            labelZaznamyUzivateleTelefon = new System.Windows.Forms.Label();
+            listViewZaznamyUzivatele = new System.Windows.Forms.ListView();
+            labelZaznamyUzivateleJmeno = new System.Windows.Forms.Label();
+            textBoxZaznamyUzivateleJmeno = new System.Windows.Forms.TextBox();
+            buttonZaznamyUzivatelePridat = new System.Windows.Forms.Button();
+            buttonZaznamyUzivateleUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyUzivateleOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyUzivateleFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyUzivateleNajit = new System.Windows.Forms.Button();
+            buttonZaznamyUzivateleObnovit = new System.Windows.Forms.Button();
+            labelZaznamyUzivateleUzivatele = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyAutori = new System.Windows.Forms.TableLayoutPanel();
+            textBoxZaznamyAutoriPrijmeni = new System.Windows.Forms.TextBox();
+            labelZaznamyAutoriPrijmeni = new System.Windows.Forms.Label();
+            labelZaznamyAutoriFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyAutoriVycistitPole = new System.Windows.Forms.Button();
+            listViewZaznamyAutori = new System.Windows.Forms.ListView();
+            labelZaznamyAutoriJmeno = new System.Windows.Forms.Label();
+            textBoxZaznamyAutoriJmeno = new System.Windows.Forms.TextBox();
+            buttonZaznamyAutoriPridat = new System.Windows.Forms.Button();
+            buttonZaznamyAutoriUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyAutoriOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyAutoriFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyAutoriNajit = new System.Windows.Forms.Button();
+            buttonZaznamyAutoriObnovit = new System.Windows.Forms.Button();
+            labelZaznamyAutoriAutori = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyKategorie = new System.Windows.Forms.TableLayoutPanel();
+            labelZaznamyKategorieFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyKategorieVycistitPole = new System.Windows.Forms.Button();
+            listViewZaznamyKategorie = new System.Windows.Forms.ListView();
+            labelZaznamyKategorieKat = new System.Windows.Forms.Label();
+            textBoxZaznamyKategorieKategorie = new System.Windows.Forms.TextBox();
+            buttonZaznamyKategoriePridat = new System.Windows.Forms.Button();
+            buttonZaznamyKategorieUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyKategorieOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyKategorieFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyKategorieNajit = new System.Windows.Forms.Button();
+            buttonZaznamyKategorieObnovit = new System.Windows.Forms.Button();
+            labelZaznamyKategorieKategorie = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyDoprovodneMaterialy = new System.Windows.Forms.TableLayoutPanel();
+            labelZaznamyDMaterialyFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyDMaterialyVycistitPole = new System.Windows.Forms.Button();
+            listViewZaznamyDMaterialy = new System.Windows.Forms.ListView();
+            labelZaznamyDMaterialyDMate = new System.Windows.Forms.Label();
+            textBoxZaznamyDMaterialyDMat = new System.Windows.Forms.TextBox();
+            buttonZaznamyDMaterialyPridat = new System.Windows.Forms.Button();
+            buttonZaznamyDMaterialyUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyDMaterialyOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyDMaterialyFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyDMaterialyNajit = new System.Windows.Forms.Button();
+            buttonZaznamyDMaterialyObnovit = new System.Windows.Forms.Button();
+            labelZaznamyDMaterialyDMaterialy = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyJDokumentu = new System.Windows.Forms.TableLayoutPanel();
+            labelZaznamyJDokumentuFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyJDokumentuVycistitPole = new System.Windows.Forms.Button();
+            listViewZaznamyJDokumentu = new System.Windows.Forms.ListView();
+            labelZaznamyJDokumentuJDokumentu = new System.Windows.Forms.Label();
+            textBoxZaznamyJDokumentuJDokumentu = new System.Windows.Forms.TextBox();
+            buttonZaznamyJDokumentuPridat = new System.Windows.Forms.Button();
+            buttonZaznamyJDokumentuUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyJDokumentuOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyJDokumentuFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyJDokumentuNajit = new System.Windows.Forms.Button();
+            buttonZaznamyJDokumentuObnovit = new System.Windows.Forms.Button();
+            labelZaznamyJDokumentuJNadpis = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyTNosicu = new System.Windows.Forms.TableLayoutPanel();
+            labelZaznamyTNosicuFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyTNosicuVycistitPole = new System.Windows.Forms.Button();
+            listViewZaznamyTNosicu = new System.Windows.Forms.ListView();
+            labelZaznamyTNosicuTNosice = new System.Windows.Forms.Label();
+            textBoxZaznamyTNosicuTNosice = new System.Windows.Forms.TextBox();
+            buttonZaznamyTNosicuPridat = new System.Windows.Forms.Button();
+            buttonZaznamyTNosicuUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyTNosicuOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyTNosicuFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyTNosicuNajit = new System.Windows.Forms.Button();
+            buttonZaznamyTNosicuObnovit = new System.Windows.Forms.Button();
+            labelZaznamyTNosicuNadpis = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyPeriodicita = new System.Windows.Forms.TableLayoutPanel();
+            labelZaznamyPeriodicitaFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyPeriodicitaVycistitPole = new System.Windows.Forms.Button();
+            listViewZaznamyPeriodicita = new System.Windows.Forms.ListView();
+            labelZaznamyPeriodicitaPeriodicita = new System.Windows.Forms.Label();
+            textBoxZaznamyPeriodicitaPeriodicita = new System.Windows.Forms.TextBox();
+            buttonZaznamyPeriodicitaPridat = new System.Windows.Forms.Button();
+            buttonZaznamyPeriodicitaUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyPeriodicitaOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyPeriodicitaFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyPeriodicitaNajit = new System.Windows.Forms.Button();
+            buttonZaznamyPeriodicitaObnovit = new System.Windows.Forms.Button();
+            labelZaznamyPeriodicitaNadpis = new System.Windows.Forms.Label();
+            tableLayoutPanelZaznamyFormaty = new System.Windows.Forms.TableLayoutPanel();
+            labelZaznamyFormatyFiltr = new System.Windows.Forms.Label();
+            buttonZaznamyFormatyVycistitPole = new System.Windows.Forms.Button();
+            listViewZaznamyFormaty = new System.Windows.Forms.ListView();
+            labelZaznamyFormatyFormaty = new System.Windows.Forms.Label();
+            textBoxZaznamyFormatyFormaty = new System.Windows.Forms.TextBox();
+            buttonZaznamyFormatyPridat = new System.Windows.Forms.Button();
+            buttonZaznamyFormatyUpravit = new System.Windows.Forms.Button();
+            buttonZaznamyFormatyOdstranit = new System.Windows.Forms.Button();
+            textBoxZaznamyFormatyFiltr = new System.Windows.Forms.TextBox();
+            buttonZaznamyFormatyNajit = new System.Windows.Forms.Button();
+            buttonZaznamyFormatyObnovit = new System.Windows.Forms.Button();
+            labelZaznamyFormatyNadpis = new System.Windows.Forms.Label();
+            tableLayoutPanelVypujckyPridat = new System.Windows.Forms.TableLayoutPanel();
+            labelVypujckyPridatPolozkyNadpis = new System.Windows.Forms.Label();
+            buttonVypujckyPridatPolozkyObnovit = new System.Windows.Forms.Button();
+            buttonVypujckyPridatPolozkyNajit = new System.Windows.Forms.Button();
+            textBoxVypujckyPridatPolozkyFiltr = new System.Windows.Forms.TextBox();
+            labelVypujckyPridatPolozkyFiltr = new System.Windows.Forms.Label();
+            listViewVypujckyPridatPolozky = new System.Windows.Forms.ListView();
+            labelVypujckyPridatUzivateleFiltr = new System.Windows.Forms.Label();
+            listViewVypujckyPridatUzivatele = new System.Windows.Forms.ListView();
+            buttonVypujckyPridatVypujcit = new System.Windows.Forms.Button();
+            textBoxVypujckyPridatUzivateleFiltr = new System.Windows.Forms.TextBox();
+            buttonVypujckyPridatUzivateleNajit = new System.Windows.Forms.Button();
+            buttonVypujckyPridatUzivateleObnovit = new System.Windows.Forms.Button();
+            labelVypujckyPridatUzivateleNadpis = new System.Windows.Forms.Label();
+            tableLayoutPanelVypujckyZobrazit = new System.Windows.Forms.TableLayoutPanel();
+            buttonVypujckyZobrazitProdlene = new System.Windows.Forms.Button();
+            buttonVypujckyZobrazitOdstranit = new System.Windows.Forms.Button();
+            labelVypujckyZobrazitNadpis = new System.Windows.Forms.Label();
+            buttonVypujckyZobrazitObnovit = new System.Windows.Forms.Button();
+            buttonVypujckyZobrazitNajit = new System.Windows.Forms.Button();
+            textBoxVypujckyZobrazitFiltr = new System.Windows.Forms.TextBox();
+            labelVypujckyZobrazitFiltr = new System.Windows.Forms.Label();
+            listViewVypujckyZobrazit = new System.Windows.Forms.ListView();
+            buttonVypujckyZobrazitProdlouzit = new System.Windows.Forms.Button();
+            tableLayoutPanelRezervacePridat = new System.Windows.Forms.TableLayoutPanel();
+            labelRezervacePridatNadpisP = new System.Windows.Forms.Label();
+            buttonRezervacePridatObnovitPolozky = new System.Windows.Forms.Button();
+            buttonRezervacePridatNajitPolozky = new System.Windows.Forms.Button();
+            textBoxRezervacePridatFiltrPolozky = new System.Windows.Forms.TextBox();
+            labelRezervacePridatFiltrPolozky = new System.Windows.Forms.Label();
+            listViewRezervacePridatPolozky = new System.Windows.Forms.ListView();
+            labelRezervacePridatFiltrUzivatele = new System.Windows.Forms.Label();
+            listViewRezervacePridatUzivatele = new System.Windows.Forms.ListView();
+            buttonRezervacePridatRezervovat = new System.Windows.Forms.Button();
+            textBoxRezervacePridatUzivateleFiltr = new System.Windows.Forms.TextBox();
+            buttonRezervacePridatNajitUzivatele = new System.Windows.Forms.Button();
+            buttonRezervacePridatObnovitUzivatele = new System.Windows.Forms.Button();
+            labelRezervacePridatNadpisU = new System.Windows.Forms.Label();
+            tableLayoutPanelRezervaceZobrazit = new System.Windows.Forms.TableLayoutPanel();
+            buttonRezervaceZobrazitOdstranit = new System.Windows.Forms.Button();
+            labelRezervaceZobrazitNadpis = new System.Windows.Forms.Label();
+            buttonRezervaceZobrazitObnovit = new System.Windows.Forms.Button();
+            buttonRezervaceZobrazitNajit = new System.Windows.Forms.Button();
+            textBoxRezervaceZobrazitFiltr = new System.Windows.Forms.TextBox();
+            labelRezervaceZobrazitFiltr = new System.Windows.Forms.Label();
+            listViewRezervaceZobrazit = new System.Windows.Forms.ListView();
+            buttonRezervaceZobrazitVypujcit = new System.Windows.Forms.Button();
+            tableLayoutPanelVymenyOPridat = new System.Windows.Forms.TableLayoutPanel();
+            labelVymenyOPridatNadpisL = new System.Windows.Forms.Label();
+            buttonVymenyOPridatPolozkyObnovit = new System.Windows.Forms.Button();
+            buttonVymenyOPridatPolozkyNajit = new System.Windows.Forms.Button();
+            textBoxVymenyOPridatPolozkyFiltr = new System.Windows.Forms.TextBox();
+            labelVymenyOPridatPolozkyFiltr = new System.Windows.Forms.Label();
+            listViewVymenyOPridatPolozky = new System.Windows.Forms.ListView();
+            labelVymenyOPridatKnihovnyFiltr = new System.Windows.Forms.Label();
+            listViewVymenyOPridatKnihovny = new System.Windows.Forms.ListView();
+            buttonVymenyOPridatOdeslat = new System.Windows.Forms.Button();
+            textBoxVymenyOPridatKnihovnyFiltr = new System.Windows.Forms.TextBox();
+            buttonVymenyOPridatKnihovnyNajit = new System.Windows.Forms.Button();
+            buttonVymenyOPridatKnihovnyObnovit = new System.Windows.Forms.Button();
+            labelVymenyOPridatNadpisP = new System.Windows.Forms.Label();
+            tableLayoutPanelVymenyOZobrazit = new System.Windows.Forms.TableLayoutPanel();
+            buttonVymenyOZobrazitOdstranit = new System.Windows.Forms.Button();
+            labelVymenyOZobrazitNadpis = new System.Windows.Forms.Label();
+            buttonVymenyOZobrazitObnovit = new System.Windows.Forms.Button();
+            buttonVymenyOZobrazitNajit = new System.Windows.Forms.Button();
+            textBoxVymenyOZobrazitFiltr = new System.Windows.Forms.TextBox();
+            labelVymenyOZobrazitFiltr = new System.Windows.Forms.Label();
+            listViewVymenyOZobrazit = new System.Windows.Forms.ListView();
+            tableLayoutPanelVymenyPPridat = new System.Windows.Forms.TableLayoutPanel();
+            labelVymenyPPridatNadpisL = new System.Windows.Forms.Label();
+            buttonVymenyPPridatPolozkyObnovit = new System.Windows.Forms.Button();
+            buttonVymenyPPridatPolozkyNajit = new System.Windows.Forms.Button();
+            textBoxVymenyPPridatPolozkyFiltr = new System.Windows.Forms.TextBox();
+            labelVymenyPPridatPolozkyFiltr = new System.Windows.Forms.Label();
+            listViewVymenyPPridatPolozky = new System.Windows.Forms.ListView();
+            labelVymenyPPridatKnihovnyFiltr = new System.Windows.Forms.Label();
+            listViewVymenyPPridatKnihovny = new System.Windows.Forms.ListView();
+            buttonVymenyPPridatPrijmout = new System.Windows.Forms.Button();
+            textBoxVymenyPPridatKnihovnyFiltr = new System.Windows.Forms.TextBox();
+            buttonVymenyPPridatKnihovnyNajit = new System.Windows.Forms.Button();
+            buttonVymenyPPridatKnihovnyObnovit = new System.Windows.Forms.Button();
+            labelVymenyPPridatNadpisP = new System.Windows.Forms.Label();
+            tableLayoutPanelVymenyPZobrazit = new System.Windows.Forms.TableLayoutPanel();
+            buttonVymenyPZobrazitOdstranit = new System.Windows.Forms.Button();
+            labelVymenyPZobrazitNadpis = new System.Windows.Forms.Label();
+            buttonVymenyPZobrazitObnovit = new System.Windows.Forms.Button();
+            buttonVymenyPZobrazitNajit = new System.Windows.Forms.Button();
+            textBoxVymenyPZobrazitFiltr = new System.Windows.Forms.TextBox();
+            labelVymenyPZobrazitFiltr = new System.Windows.Forms.Label();
+            listViewVymenyPZobrazit = new System.Windows.Forms.ListView();
+            tableLayoutPanelAdministraceObjednavky = new System.Windows.Forms.TableLayoutPanel();
+            label6 = new System.Windows.Forms.Label();
+            textBoxAdministraceObjednavkyPopis = new System.Windows.Forms.TextBox();
+            labelAdministraceObjednavkyFiltr = new System.Windows.Forms.Label();
+            buttonAdministraceObjednavkyPrevzit = new System.Windows.Forms.Button();
+            labelAdministraceObjednavkyPopis = new System.Windows.Forms.Label();
+            labelAdministraceObjednavkyZbozi = new System.Windows.Forms.Label();
+            textBoxAdministraceObjednavkyCena = new System.Windows.Forms.TextBox();
+            labelAdministraceObjednavkyCena = new System.Windows.Forms.Label();
+            labelAdministraceObjednavkyObchod = new System.Windows.Forms.Label();
+            listViewAdministraceObjednavky = new System.Windows.Forms.ListView();
+            comboBoxAdministraceObjednavkyObchod = new System.Windows.Forms.ComboBox();
+            textBoxAdministraceObjednavkyZbozi = new System.Windows.Forms.TextBox();
+            buttonAdministraceObjednavkyPridat = new System.Windows.Forms.Button();
+            buttonAdministraceObjednavkyUpravit = new System.Windows.Forms.Button();
+            buttonAdministraceObjednavkyOdstranit = new System.Windows.Forms.Button();
+            textBoxAdministraceObjednavkyFiltr = new System.Windows.Forms.TextBox();
+            buttonAdministraceObjednavkyNajit = new System.Windows.Forms.Button();
+            buttonAdministraceObjednavkyObnovit = new System.Windows.Forms.Button();
+            labelAdministraceObjednavkyNadpis = new System.Windows.Forms.Label();
+            tableLayoutPanelAdministraceVU = new System.Windows.Forms.TableLayoutPanel();
+            labelAdministraceVUNadpisL = new System.Windows.Forms.Label();
+            buttonAdministraceVUUzivateleObnovit = new System.Windows.Forms.Button();
+            buttonAdministraceVUUzivateleNajit = new System.Windows.Forms.Button();
+            textBoxAdministraceVUUzivateleFiltr = new System.Windows.Forms.TextBox();
+            labelAdministraceVUUzivateleFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceVUUzivatele = new System.Windows.Forms.ListView();
+            labelAdministraceVUVypujckyFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceVUVypujcky = new System.Windows.Forms.ListView();
+            textBoxAdministraceVUVypujckyFiltr = new System.Windows.Forms.TextBox();
+            buttonAdministraceVUVypujckyNajit = new System.Windows.Forms.Button();
+            buttonAdministraceVUVypujckyObnovit = new System.Windows.Forms.Button();
+            labelAdministraceVUNadpisP = new System.Windows.Forms.Label();
+            tableLayoutPanelAdministraceRU = new System.Windows.Forms.TableLayoutPanel();
+            labelAdministraceRUNadpisL = new System.Windows.Forms.Label();
+            buttonAdministraceRUUzivateleObnovit = new System.Windows.Forms.Button();
+            buttonAdministraceRUUzivateleNajit = new System.Windows.Forms.Button();
+            textBoxAdministraceRUUzivateleFiltr = new System.Windows.Forms.TextBox();
+            labelAdministraceRUUzivateleFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceRUUzivatele = new System.Windows.Forms.ListView();
+            labelAdministraceRURezervaceFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceRURezervace = new System.Windows.Forms.ListView();
+            textBoxAdministraceRURezervaceFiltr = new System.Windows.Forms.TextBox();
+            buttonAdministraceRURezervaceNajit = new System.Windows.Forms.Button();
+            buttonAdministraceRURezervaceObnovit = new System.Windows.Forms.Button();
+            labelAdministraceRUNadpisP = new System.Windows.Forms.Label();
+            tableLayoutPanelAdministraceDL = new System.Windows.Forms.TableLayoutPanel();
+            buttonAdministraceDLPoslatVsem = new System.Windows.Forms.Button();
+            buttonAdministraceDLPoslat = new System.Windows.Forms.Button();
+            labelAdministraceDLNadpisL = new System.Windows.Forms.Label();
+            buttonAdministraceDLUzivateleObnovit = new System.Windows.Forms.Button();
+            buttonAdministraceDLUzivateleNajit = new System.Windows.Forms.Button();
+            textBoxAdministraceDLUzivateleFiltr = new System.Windows.Forms.TextBox();
+            labelAdministraceDLUzivateleFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceDLUzivatele = new System.Windows.Forms.ListView();
+            labelAdministraceDLDluhyFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceDLDluhy = new System.Windows.Forms.ListView();
+            textBoxAdministraceDLDluhyFiltr = new System.Windows.Forms.TextBox();
+            buttonAdministraceDLDluhyNajit = new System.Windows.Forms.Button();
+            buttonAdministraceDLDluhyObnovit = new System.Windows.Forms.Button();
+            labelAdministraceDLNadpisP = new System.Windows.Forms.Label();
+            tableLayoutPanelAdministraceCP = new System.Windows.Forms.TableLayoutPanel();
+            buttonAdministraceCPProdlouzit = new System.Windows.Forms.Button();
+            labelAdministraceCPNadpis = new System.Windows.Forms.Label();
+            buttonAdministraceCPObnovit = new System.Windows.Forms.Button();
+            buttonAdministraceCPNajit = new System.Windows.Forms.Button();
+            textBoxAdministraceCPFiltr = new System.Windows.Forms.TextBox();
+            labelAdministraceCPFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceCP = new System.Windows.Forms.ListView();
+            tableLayoutPanelNastaveniKnihovna = new System.Windows.Forms.TableLayoutPanel();
+            label30 = new System.Windows.Forms.Label();
+            label29 = new System.Windows.Forms.Label();
+            textBoxNastaveniKnihovnaZisky = new System.Windows.Forms.TextBox();
+            label28 = new System.Windows.Forms.Label();
+            label27 = new System.Windows.Forms.Label();
+            label26 = new System.Windows.Forms.Label();
+            textBoxNastaveniKnihovnaClenstviD = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaRezervaceD = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaVymenyD = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaVypujckyD = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaVypujckyP = new System.Windows.Forms.TextBox();
+            label25 = new System.Windows.Forms.Label();
+            label24 = new System.Windows.Forms.Label();
+            label23 = new System.Windows.Forms.Label();
+            label22 = new System.Windows.Forms.Label();
+            label21 = new System.Windows.Forms.Label();
+            textBoxNastaveniKnihovnaPredmet = new System.Windows.Forms.TextBox();
+            label20 = new System.Windows.Forms.Label();
+            label19 = new System.Windows.Forms.Label();
+            textBoxNastaveniKnihovnaTelefon = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaEmail = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaHeslo = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaMesto = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaCPopisne = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaUlice = new System.Windows.Forms.TextBox();
+            textBoxNastaveniKnihovnaNazev = new System.Windows.Forms.TextBox();
+            label18 = new System.Windows.Forms.Label();
+            label17 = new System.Windows.Forms.Label();
+            label16 = new System.Windows.Forms.Label();
+            label15 = new System.Windows.Forms.Label();
+            label14 = new System.Windows.Forms.Label();
+            label7 = new System.Windows.Forms.Label();
+            textBoxNastaveniKnihovnaZprava = new System.Windows.Forms.TextBox();
+            label8 = new System.Windows.Forms.Label();
+            buttonNastaveniKnihovnaUlozit = new System.Windows.Forms.Button();
+            label9 = new System.Windows.Forms.Label();
+            label10 = new System.Windows.Forms.Label();
+            textBoxNastaveniKnihovnaClenstviP = new System.Windows.Forms.TextBox();
+            label11 = new System.Windows.Forms.Label();
+            label12 = new System.Windows.Forms.Label();
+            buttonNastaveniKnihovnaReset = new System.Windows.Forms.Button();
+            textBoxNastaveniKnihovnaVydaje = new System.Windows.Forms.TextBox();
+            label13 = new System.Windows.Forms.Label();
+            tableLayoutPanelAdministraceHO = new System.Windows.Forms.TableLayoutPanel();
+            buttonAdministraceHOOdstranitVse = new System.Windows.Forms.Button();
+            buttonAdministraceHOOdstranit = new System.Windows.Forms.Button();
+            labelAdministraceHONadpis = new System.Windows.Forms.Label();
+            buttonAdministraceHOObnovit = new System.Windows.Forms.Button();
+            buttonAdministraceHONajit = new System.Windows.Forms.Button();
+            textBoxAdministraceHOFiltr = new System.Windows.Forms.TextBox();
+            labelAdministraceHOFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceHO = new System.Windows.Forms.ListView();
+            tableLayoutPanelAdministraceHF = new System.Windows.Forms.TableLayoutPanel();
+            buttonAdministraceHFOdstranitVse = new System.Windows.Forms.Button();
+            buttonAdministraceHFOdstranit = new System.Windows.Forms.Button();
+            labelAdministraceHFNadpis = new System.Windows.Forms.Label();
+            buttonAdministraceHFObnovit = new System.Windows.Forms.Button();
+            buttonAdministraceHFNajit = new System.Windows.Forms.Button();
+            textBoxAdministraceHFFiltr = new System.Windows.Forms.TextBox();
+            labelAdministraceHFFiltr = new System.Windows.Forms.Label();
+            listViewAdministraceHF = new System.Windows.Forms.ListView();
+            tableLayoutPanelNastaveniSU = new System.Windows.Forms.TableLayoutPanel();
+            textBoxNastaveniSUHeslo = new System.Windows.Forms.TextBox();
+            labelNastaveniSUHeslo = new System.Windows.Forms.Label();
+            textBoxNastaveniSUPrijmeni = new System.Windows.Forms.TextBox();
+            labelNastaveniSUPrijmeni = new System.Windows.Forms.Label();
+            textBoxNastaveniSUUJmeno = new System.Windows.Forms.TextBox();
+            labelNastaveniSUUJmeno = new System.Windows.Forms.Label();
+            textBoxNastaveniSUEmail = new System.Windows.Forms.TextBox();
+            labelNastaveniSUFiltr = new System.Windows.Forms.Label();
+            buttonNastaveniSUVycistitPole = new System.Windows.Forms.Button();
+            textBoxNastaveniSUTelefon = new System.Windows.Forms.TextBox();
+            labelNastaveniSUEmail = new System.Windows.Forms.Label();
+            labelNastaveniSUTelefon = new System.Windows.Forms.Label();
+            listViewNastaveniSU = new System.Windows.Forms.ListView();
+            labelNastaveniSUJmeno = new System.Windows.Forms.Label();
+            textBoxNastaveniSUJmeno = new System.Windows.Forms.TextBox();
+            buttonNastaveniSUPridat = new System.Windows.Forms.Button();
+            buttonNastaveniSUUpravit = new System.Windows.Forms.Button();
+            buttonNastaveniSUOdstranit = new System.Windows.Forms.Button();
+            textBoxNastaveniSUFiltr = new System.Windows.Forms.TextBox();
+            buttonNastaveniSUNajit = new System.Windows.Forms.Button();
+            buttonNastaveniSUObnovit = new System.Windows.Forms.Button();
+            labelNastaveniSUNadpis = new System.Windows.Forms.Label();
+            tableLayoutPanelNastaveniD = new System.Windows.Forms.TableLayoutPanel();
+            buttonNastaveniDOdstranitVse = new System.Windows.Forms.Button();
+            buttonNastaveniDOdstranit = new System.Windows.Forms.Button();
+            labelNastaveniD = new System.Windows.Forms.Label();
+            buttonNastaveniDObnovit = new System.Windows.Forms.Button();
+            buttonNastaveniDNajit = new System.Windows.Forms.Button();
+            textBoxNastaveniDFiltr = new System.Windows.Forms.TextBox();
+            labelNastaveniDFiltr = new System.Windows.Forms.Label();
+            listViewNastaveniD = new System.Windows.Forms.ListView();
+            tableLayoutPanelNastaveniU = new System.Windows.Forms.TableLayoutPanel();
+            textBoxNastaveniUHeslo = new System.Windows.Forms.TextBox();
+            labelNastaveniUHeslo = new System.Windows.Forms.Label();
+            textBoxNastaveniUPrijmeni = new System.Windows.Forms.TextBox();
+            labelNastaveniUPrijmeni = new System.Windows.Forms.Label();
+            textBoxNastaveniUUJmeno = new System.Windows.Forms.TextBox();
+            labelNastaveniUUJmeno = new System.Windows.Forms.Label();
+            textBoxNastaveniUEmail = new System.Windows.Forms.TextBox();
+            labelNastaveniUFiltr = new System.Windows.Forms.Label();
+            textBoxNastaveniUTelefon = new System.Windows.Forms.TextBox();
+            labelNastaveniUEmail = new System.Windows.Forms.Label();
+            labelNastaveniUTelefon = new System.Windows.Forms.Label();
+            listViewNastaveniU = new System.Windows.Forms.ListView();
+            labelNastaveniUJmeno = new System.Windows.Forms.Label();
+            textBoxNastaveniUJmeno = new System.Windows.Forms.TextBox();
+            buttonNastaveniUUpravit = new System.Windows.Forms.Button();
+            textBoxNastaveniUFiltr = new System.Windows.Forms.TextBox();
+            buttonNastaveniUNajit = new System.Windows.Forms.Button();
+            buttonNastaveniUObnovit = new System.Windows.Forms.Button();
+            labelNastaveniUNadpis = new System.Windows.Forms.Label();
+            polozkaBindingSource = new System.Windows.Forms.BindingSource(components);
+            tableLayoutPanelPolozkyMonografie.SuspendLayout();
+            menuStrip1.SuspendLayout();
+            tableLayoutPanelPolozkyED.SuspendLayout();
+            tableLayoutPanelPolozkyPeriodika.SuspendLayout();
+            tableLayoutPanelPolozkyAV.SuspendLayout();
+            tableLayoutPanelPolozkyKD.SuspendLayout();
+            tableLayoutPanelZaznamyNakladatelstvi.SuspendLayout();
+            tableLayoutPanelZaznamyKnihovny.SuspendLayout();
+            tableLayoutPanelZaznamyObchody.SuspendLayout();
+            tableLayoutPanelZaznamyUzivatele.SuspendLayout();
+            tableLayoutPanelZaznamyAutori.SuspendLayout();
+            tableLayoutPanelZaznamyKategorie.SuspendLayout();
+            tableLayoutPanelZaznamyDoprovodneMaterialy.SuspendLayout();
+            tableLayoutPanelZaznamyJDokumentu.SuspendLayout();
+            tableLayoutPanelZaznamyTNosicu.SuspendLayout();
+            tableLayoutPanelZaznamyPeriodicita.SuspendLayout();
+            tableLayoutPanelZaznamyFormaty.SuspendLayout();
+            tableLayoutPanelVypujckyPridat.SuspendLayout();
+            tableLayoutPanelVypujckyZobrazit.SuspendLayout();
+            tableLayoutPanelRezervacePridat.SuspendLayout();
+            tableLayoutPanelRezervaceZobrazit.SuspendLayout();
+            tableLayoutPanelVymenyOPridat.SuspendLayout();
+            tableLayoutPanelVymenyOZobrazit.SuspendLayout();
+            tableLayoutPanelVymenyPPridat.SuspendLayout();
+            tableLayoutPanelVymenyPZobrazit.SuspendLayout();
+            tableLayoutPanelAdministraceObjednavky.SuspendLayout();
+            tableLayoutPanelAdministraceVU.SuspendLayout();
+            tableLayoutPanelAdministraceRU.SuspendLayout();
+            tableLayoutPanelAdministraceDL.SuspendLayout();
+            tableLayoutPanelAdministraceCP.SuspendLayout();
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
+            InitializeComponentPart8();
+            InitializeComponentPart9();
+            InitializeComponentPart10();
+            InitializeComponentPart11();
+            InitializeComponentPart12();
+            InitializeComponentPart13();
         }
-
     }
 }
