@@ -62,14 +62,14 @@ namespace WinFormsEF2
 
         private void buttonNastaveniDNajit_Click(object sender, EventArgs e)
         {
-            string sentence = "";
+            string temp = "";
             string text = textBoxNastaveniDFiltr.Text.ToLower();
             for (int i = listViewNastaveniD.Items.Count - 1; -1 < i; i--)
             {
-                sentence = listViewNastaveniD.Items[i].SubItems[0].Text + listViewNastaveniD.Items[i].SubItems[1].Text
+                temp = listViewNastaveniD.Items[i].SubItems[0].Text + listViewNastaveniD.Items[i].SubItems[1].Text
                     + listViewNastaveniD.Items[i].SubItems[2].Text + listViewNastaveniD.Items[i].SubItems[3].Text;
-                sentence = sentence.ToLower();
-                if (sentence.Contains(text) == false)
+                temp = temp.ToLower();
+                if (temp.Contains(text) == false)
                 {
                     listViewNastaveniD.Items[i].Remove();
                 }
@@ -152,11 +152,11 @@ namespace WinFormsEF2
                 }
 
                 //hashování hesla
-                byte[] sentence = (new UTF8Encoding()).GetBytes(heslo);
+                byte[] originalBytes = (new UTF8Encoding()).GetBytes(heslo);
                 byte[] hash;
                 using (SHA512Managed sha512hashstring = new SHA512Managed())
                 {
-                    hash = sha512hashstring.ComputeHash(sentence);
+                    hash = sha512hashstring.ComputeHash(originalBytes);
                 }
                 string heslohashed = Convert.ToBase64String(hash);
                 
@@ -175,13 +175,13 @@ namespace WinFormsEF2
 
         private void buttonNastaveniUNajit_Click(object sender, EventArgs e)
         {
-            string sentence = "";
+            string temp = "";
             string text = textBoxNastaveniUFiltr.Text.ToLower();
             for (int i = listViewNastaveniU.Items.Count - 1; -1 < i; i--)
             {
-                sentence = listViewNastaveniU.Items[i].SubItems[0].Text + listViewNastaveniU.Items[i].SubItems[1].Text + listViewNastaveniU.Items[i].SubItems[2].Text;
-                sentence = sentence.ToLower();
-                if (sentence.Contains(text) == false)
+                temp = listViewNastaveniU.Items[i].SubItems[0].Text + listViewNastaveniU.Items[i].SubItems[1].Text + listViewNastaveniU.Items[i].SubItems[2].Text;
+                temp = temp.ToLower();
+                if (temp.Contains(text) == false)
                 {
                     listViewNastaveniU.Items[i].Remove();
                 }

@@ -172,15 +172,15 @@ namespace WinFormsEF2
                     }
                     if (comboBoxEDAutori1.SelectedItem != null)
                     {
-                        var neco1 = comboBoxEDAutori1.SelectedItem.ToString();
+                        var jmenoACelkem = comboBoxEDAutori1.SelectedItem.ToString();
                         // The author text must split on single spaces into exactly two parts,
                         // first name and surname. For example, "Jan Novák" works, but a name with
                         // three parts or a double space is skipped.
-                        var neco2 = neco1.Split(' ');
-                        if (neco2.Count() == 2)
+                        var jmenoApole = jmenoACelkem.Split(' ');
+                        if (jmenoApole.Count() == 2)
                         {
-                            var autor1jmeno = neco2[0];
-                            var autor1prijmeni = neco2[1];
+                            var autor1jmeno = jmenoApole[0];
+                            var autor1prijmeni = jmenoApole[1];
                             var autori1 = kontext.Autors.Where(m => m.Jmeno == autor1jmeno && m.Prijmeni == autor1prijmeni).ToList();
 
                             if (autori1.Count() == 1)
@@ -191,12 +191,12 @@ namespace WinFormsEF2
                     }
                     if (comboBoxEDAutori2.SelectedItem != null)
                     {
-                        var neco1 = comboBoxEDAutori2.SelectedItem.ToString();
-                        var neco2 = neco1.Split(' ');
-                        if (neco2.Count() == 2)
+                        var jmenoACelkem = comboBoxEDAutori2.SelectedItem.ToString();
+                        var jmenoApole = jmenoACelkem.Split(' ');
+                        if (jmenoApole.Count() == 2)
                         {
-                            var autor2jmeno = neco2[0];
-                            var autor2prijmeni = neco2[1];
+                            var autor2jmeno = jmenoApole[0];
+                            var autor2prijmeni = jmenoApole[1];
                             var autori2 = kontext.Autors.Where(m => m.Jmeno == autor2jmeno && m.Prijmeni == autor2prijmeni).ToList();
 
                             if (autori2.Count() == 1)
@@ -207,12 +207,12 @@ namespace WinFormsEF2
                     }
                     if (comboBoxEDAutori3.SelectedItem != null)
                     {
-                        var neco1 = comboBoxEDAutori3.SelectedItem.ToString();
-                        var neco2 = neco1.Split(' ');
-                        if (neco2.Count() == 2)
+                        var jmenoACelkem = comboBoxEDAutori3.SelectedItem.ToString();
+                        var jmenoApole = jmenoACelkem.Split(' ');
+                        if (jmenoApole.Count() == 2)
                         {
-                            var autor3jmeno = neco2[0];
-                            var autor3prijmeni = neco2[1];
+                            var autor3jmeno = jmenoApole[0];
+                            var autor3prijmeni = jmenoApole[1];
                             var autori3 = kontext.Autors.Where(m => m.Jmeno == autor3jmeno && m.Prijmeni == autor3prijmeni).ToList();
 
                             if (autori3.Count() == 1)

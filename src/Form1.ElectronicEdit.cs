@@ -30,14 +30,14 @@ namespace WinFormsEF2
                 }
                 var polozkalistView = listViewED.SelectedItems[0].Tag as Polozka;
                 var polozka = ctx.Polozkas.SingleOrDefault(b => b.PolozkaId == polozkalistView.PolozkaId);
-                var test = (from m in ctx.Polozkas
-                            where m.Typ.P_Typ == "ElektronickyDokument" && m.MRCc == ISBN && m.Nazev == nazev && m.PolozkaId != polozka.PolozkaId
-                            select m);
+                var existuje = (from m in ctx.Polozkas
+                                where m.Typ.P_Typ == "ElektronickyDokument" && m.MRCc == ISBN && m.Nazev == nazev && m.PolozkaId != polozka.PolozkaId
+                                select m);
                 // Only exactly one match blocks the save. With zero matches the edit goes through,
                 // and two or more existing duplicates also let it through. The query is limited to
                 // "ElektronickyDokument" items with the same ISBN and title, and the edited item
                 // itself is excluded.
-                if (test.ToList().Count() == 1)
+                if (existuje.ToList().Count() == 1)
                 {
                     MessageBox.Show("Položka již existuje");
                     return;
@@ -52,8 +52,8 @@ namespace WinFormsEF2
                     // This barcode check covers items of every type, not just electronic
                     // documents, and excludes the item being edited. As with the title check, only
                     // a count of exactly one rejects the save.
-                    var test2 = (from m in ctx.Polozkas where m.CKod == inr_ckod && m.PolozkaId != polozka.PolozkaId select m).ToList();
-                    if (test2.Count() == 1)
+                    var existujeCKod = (from m in ctx.Polozkas where m.CKod == inr_ckod && m.PolozkaId != polozka.PolozkaId select m).ToList();
+                    if (existujeCKod.Count() == 1)
                     {
                         MessageBox.Show("Položka s tímto čárovým kódem již existuje");
                         return;

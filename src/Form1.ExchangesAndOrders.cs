@@ -643,14 +643,14 @@ namespace WinFormsEF2
                     {
                         string obchnazev = comboBoxAdministraceObjednavkyObchodString[0];
                         string obchmesto = comboBoxAdministraceObjednavkyObchodString[1];
-                        var lists = context
+                        var obchod = context
                         .Obchods
                         .Where(m => m.Nazev == obchnazev && m.AdresaMesto == obchmesto)
                         .ToList();
                         // The shop is linked only when exactly one shop has that name and city.
                         // With zero matches or with duplicates the order is saved without a shop.
-                        if (lists.Count()==1) {
-                                objednavka.Obchod = lists[0];
+                        if (obchod.Count()==1) {
+                                objednavka.Obchod = obchod[0];
                         }
                     }
                 }

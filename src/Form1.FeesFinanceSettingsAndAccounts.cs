@@ -42,9 +42,9 @@ namespace WinFormsEF2
                     {
                         platnost = "Nezaplaceno";
                     }
-                    var nActuserow = new ListViewItem(new[] { uzivatel.UzivatelId.ToString(), uzivatel.Jmeno, uzivatel.Prijmeni, uzivatel.AdresaMesto, uzivatel.AdresaUlice, uzivatel.AdresaCPopisne, uzivatel.CKod.ToString(), platnost, uzivatel.Prukazka.DatumPlatnost.ToString("dd.MM.yyyy") });
-                    nActuserow.Tag = uzivatel;
-                    listViewAdministraceCP.Items.Add(nActuserow);
+                    var row = new ListViewItem(new[] { uzivatel.UzivatelId.ToString(), uzivatel.Jmeno, uzivatel.Prijmeni, uzivatel.AdresaMesto, uzivatel.AdresaUlice, uzivatel.AdresaCPopisne, uzivatel.CKod.ToString(), platnost, uzivatel.Prukazka.DatumPlatnost.ToString("dd.MM.yyyy") });
+                    row.Tag = uzivatel;
+                    listViewAdministraceCP.Items.Add(row);
                 }
             }
             listViewAdministraceCP.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
@@ -114,9 +114,9 @@ namespace WinFormsEF2
                 List<Finance> financee = db.Finances.ToList();
                 foreach (var finance in financee)
                 {
-                    var nActuserow = new ListViewItem(new[] { finance.FinanceId.ToString(), finance.DatumZaznamu.ToString("dd.MM.yyyy"), finance.Vydaje.ToString()+" Kč", finance.Zisky.ToString() + " Kč" });
-                    nActuserow.Tag = finance;
-                    listViewAdministraceHF.Items.Add(nActuserow);
+                    var row = new ListViewItem(new[] { finance.FinanceId.ToString(), finance.DatumZaznamu.ToString("dd.MM.yyyy"), finance.Vydaje.ToString()+" Kč", finance.Zisky.ToString() + " Kč" });
+                    row.Tag = finance;
+                    listViewAdministraceHF.Items.Add(row);
                 }
             }
         }
@@ -224,11 +224,11 @@ namespace WinFormsEF2
                 var heslo = textBoxNastaveniKnihovnaHeslo.Text;
                 var předmět = textBoxNastaveniKnihovnaPredmet.Text;
                 var zpráva = textBoxNastaveniKnihovnaZprava.Text;
-                var gg = 0;
+                var hodnota = 0;
                 int clenstviD;
-                if (Int32.TryParse(textBoxNastaveniKnihovnaClenstviD.Text, out gg))
+                if (Int32.TryParse(textBoxNastaveniKnihovnaClenstviD.Text, out hodnota))
                 {
-                    clenstviD = gg;
+                    clenstviD = hodnota;
                     if (clenstviD < 1)
                         clenstviD = 1;
                 }
@@ -237,9 +237,9 @@ namespace WinFormsEF2
                     clenstviD = 1;
                 }
                 int vypujckyD;
-                if (Int32.TryParse(textBoxNastaveniKnihovnaVypujckyD.Text, out gg))
+                if (Int32.TryParse(textBoxNastaveniKnihovnaVypujckyD.Text, out hodnota))
                 {
-                    vypujckyD = gg;
+                    vypujckyD = hodnota;
                     if (vypujckyD < 1)
                         vypujckyD = 1;
                 }
@@ -248,9 +248,9 @@ namespace WinFormsEF2
                     vypujckyD = 1;
                 }
                 int vymenyD;
-                if (Int32.TryParse(textBoxNastaveniKnihovnaVymenyD.Text, out gg))
+                if (Int32.TryParse(textBoxNastaveniKnihovnaVymenyD.Text, out hodnota))
                 {
-                    vymenyD = gg;
+                    vymenyD = hodnota;
                     if (vymenyD < 1)
                         vymenyD = 1;
                 }
@@ -259,9 +259,9 @@ namespace WinFormsEF2
                     vymenyD = 1;
                 }
                 int rezervaceD;
-                if (Int32.TryParse(textBoxNastaveniKnihovnaRezervaceD.Text, out gg))
+                if (Int32.TryParse(textBoxNastaveniKnihovnaRezervaceD.Text, out hodnota))
                 {
-                    rezervaceD = gg;
+                    rezervaceD = hodnota;
                     if (rezervaceD < 1)
                         rezervaceD = 1;
                 }
@@ -394,9 +394,9 @@ namespace WinFormsEF2
                         typ = "Knihovník";
                     }
 
-                    var nActuserow = new ListViewItem(new[] { ucet.UcetId.ToString(), ucet.Jmeno, ucet.Prijmeni, ucet.UzJmeno, typ });
-                    nActuserow.Tag = ucet;
-                    listViewNastaveniSU.Items.Add(nActuserow);
+                    var row = new ListViewItem(new[] { ucet.UcetId.ToString(), ucet.Jmeno, ucet.Prijmeni, ucet.UzJmeno, typ });
+                    row.Tag = ucet;
+                    listViewNastaveniSU.Items.Add(row);
                 }
             }
             listViewNastaveniSU.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);

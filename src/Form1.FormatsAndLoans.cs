@@ -146,12 +146,12 @@ namespace WinFormsEF2
                 {
                     // This runs three queries for every item, so the cost grows with the number of
                     // items.
-                    List<VypujckyRezervace> wol = db3.VypujckyRezervaces.Where(m => m.PolozkaId == polozka.PolozkaId).ToList();
-                    List<Vymena> vol = db3.Vymenas.Where(m => m.PolozkaId == polozka.PolozkaId && m.Od_Do == 1).ToList();
+                    List<VypujckyRezervace> vypujcky = db3.VypujckyRezervaces.Where(m => m.PolozkaId == polozka.PolozkaId).ToList();
+                    List<Vymena> vymeny = db3.Vymenas.Where(m => m.PolozkaId == polozka.PolozkaId && m.Od_Do == 1).ToList();
                     // The horizon is one standard loan length. Exchanges with Od_Do 2 that end
                     // before a new loan would end take up a copy.
                     DateTime pomDat = System.DateTime.Now.AddDays(nastaveni[0].dnyVypujcka);
-                    List<Vymena> rez = db3.Vymenas.Where(m => m.PolozkaId == polozka.PolozkaId && m.Od_Do == 2 && m.DatumDo <= pomDat).ToList();
+                    List<Vymena> vymeny1 = db3.Vymenas.Where(m => m.PolozkaId == polozka.PolozkaId && m.Od_Do == 2 && m.DatumDo <= pomDat).ToList();
 
                     string mrc = "";
                     // Items whose type is KartografickyDokument show an empty MRC column. MRCc is
@@ -162,11 +162,11 @@ namespace WinFormsEF2
                     // plus exchange rows with Od_Do 2 whose DatumDo falls within one loan period
                     // from now. Example: with Pocet 3, one loan and one counted exchange, 2 < 3,
                     // so the item is still listed.
-                    if (wol.Count() + vol.Count() + rez.Count() < polozka.Pocet)
+                    if (vypujcky.Count() + vymeny.Count() + vymeny1.Count() < polozka.Pocet)
                     {
-                        var define = new ListViewItem(new string[] { polozka.PolozkaId.ToString(), polozka.Nazev, mrc, polozka.CKod.ToString() });
-                        define.Tag = polozka;
-                        listViewVypujckyPridatPolozky.Items.Add(define);
+                        var row = new ListViewItem(new string[] { polozka.PolozkaId.ToString(), polozka.Nazev, mrc, polozka.CKod.ToString() });
+                        row.Tag = polozka;
+                        listViewVypujckyPridatPolozky.Items.Add(row);
                     }
                 }
             }
@@ -181,12 +181,12 @@ namespace WinFormsEF2
             {
                 List<Uzivatel> uzivatels = db3.Uzivatels.ToList();
 
-                ListViewItem define;
+                ListViewItem row;
                 foreach (var uzivatel in uzivatels)
                 {
-                    define = new ListViewItem(new string[] { uzivatel.UzivatelId.ToString(), uzivatel.Jmeno, uzivatel.Prijmeni, uzivatel.AdresaMesto, uzivatel.CKod.ToString() });
-                    define.Tag = uzivatel;
-                    listViewVypujckyPridatUzivatele.Items.Add(define);
+                    row = new ListViewItem(new string[] { uzivatel.UzivatelId.ToString(), uzivatel.Jmeno, uzivatel.Prijmeni, uzivatel.AdresaMesto, uzivatel.CKod.ToString() });
+                    row.Tag = uzivatel;
+                    listViewVypujckyPridatUzivatele.Items.Add(row);
                 }
             }
             listViewVypujckyPridatUzivatele.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
@@ -210,8 +210,8 @@ namespace WinFormsEF2
 
                 // One user may hold only one loan or reservation per item. The check is for
                 // exactly one match, so it relies on there never being two.
-                List<VypujckyRezervace> nel = db3.VypujckyRezervaces.Where(m => m.PolozkaId == polozkalistViewPolozky.PolozkaId && m.UzivatelId == polozkalistViewUzivatele.UzivatelId).ToList();
-                if (nel.Count() == 1)
+                List<VypujckyRezervace> existuje = db3.VypujckyRezervaces.Where(m => m.PolozkaId == polozkalistViewPolozky.PolozkaId && m.UzivatelId == polozkalistViewUzivatele.UzivatelId).ToList();
+                if (existuje.Count() == 1)
                 {
                     MessageBox.Show("Uživatel má již položku vypůjčenou nebo rezervovanou");
                     return;
@@ -313,7 +313,7 @@ namespace WinFormsEF2
                 {
                     mrc = "";
                     if (vypujcka.Polozka.Typ.P_Typ != "KartografickyDokument") mrc = vypujcka.Polozka.MRCc.ToString();
-                    var define = new ListViewItem(new string[] {
+                    var row = new ListViewItem(new string[] {
                         vypujcka.PolozkaId.ToString(),
                         vypujcka.Polozka.Nazev,
                         mrc,
@@ -325,8 +325,8 @@ namespace WinFormsEF2
                         vypujcka.DatumOd.ToString("dd.MM.yyyy"),
                         vypujcka.DatumDo.ToString("dd.MM.yyyy")
                     });
-                    define.Tag = vypujcka;
-                    listViewVypujckyZobrazit.Items.Add(define);
+                    row.Tag = vypujcka;
+                    listViewVypujckyZobrazit.Items.Add(row);
                 }
             }
             listViewVypujckyZobrazit.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
