@@ -5,7 +5,7 @@ namespace WinFormsEF2
 {
     partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void InitializeAudiovisualAndMaps()
         {
             // 
             // comboBoxPeriodikaAutori1

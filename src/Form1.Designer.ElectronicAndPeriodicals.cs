@@ -2,7 +2,7 @@ namespace WinFormsEF2
 {
     partial class Form1
     {
-        private void InitializeComponentPart3()
+        private void InitializeElectronicAndPeriodicals()
         {
             this.tableLayoutPanelPolozkyED.Controls.Add(this.textBoxEDRokVydani, 3, 2);
             this.tableLayoutPanelPolozkyED.Controls.Add(this.textBoxEDVydani, 3, 1);

@@ -2,7 +2,7 @@ namespace WinFormsEF2
 {
     public partial class Form1
     {
-        private void InitializeComponentPart9()
+        private void InitializeExchanges()
         {
             this.labelRezervaceZobrazitNadpis.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelRezervaceZobrazitNadpis.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);

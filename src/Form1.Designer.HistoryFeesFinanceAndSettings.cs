@@ -13,7 +13,7 @@ namespace WinFormsEF2
         /// Needs every referenced control already constructed, or this throws
         /// NullReferenceException.
         /// </summary>
-        private void InitializeComponentPart11()
+        private void InitializeHistoryFeesFinanceAndSettings()
         {
             this.tableLayoutPanelAdministraceDL.SetRowSpan(this.listViewAdministraceDLUzivatele, 10);
             this.listViewAdministraceDLUzivatele.Size = new System.Drawing.Size(434, 324);

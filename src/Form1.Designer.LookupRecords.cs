@@ -1,6 +1,6 @@
 namespace WinFormsEF2 {
     partial class Form1 {
-        private void InitializeComponentPart7() {
+        private void InitializeLookupRecords() {
             this.tableLayoutPanelZaznamyDoprovodneMaterialy.Controls.Add(this.textBoxZaznamyDMaterialyDMat, 1, 2);
             this.tableLayoutPanelZaznamyDoprovodneMaterialy.Controls.Add(this.buttonZaznamyDMaterialyPridat, 5, 12);
             this.tableLayoutPanelZaznamyDoprovodneMaterialy.Controls.Add(this.buttonZaznamyDMaterialyUpravit, 6, 12);

@@ -13,7 +13,7 @@ namespace WinFormsEF2 {
         /// Suspends layout and begins binding-source init; matching ResumeLayout and EndInit calls
         /// must follow.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeMenuAndMonographs()
         {
             tableLayoutPanelNastaveniKnihovna.SuspendLayout();
             tableLayoutPanelAdministraceHO.SuspendLayout();

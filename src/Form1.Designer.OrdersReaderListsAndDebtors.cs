@@ -8,7 +8,7 @@ namespace WinFormsEF2
   {
     #region Windows Form Designer generated code
 
-    private void InitializeComponentPart10()
+    private void InitializeOrdersReaderListsAndDebtors()
     {
       #region Administrace objednávky
       tableLayoutPanelAdministraceObjednavky.Controls.Add(this.textBoxAdministraceObjednavkyCena, 3, 2);

@@ -8,7 +8,7 @@ namespace WinFormsEF2
         /// <summary>
         /// Resumes each panel's layout and ends binding initialization, so it runs last.
         /// </summary>
-        private void InitializeComponentPart13()
+        private void InitializeOwnAccountAndWindow()
         {
             // textBoxNastaveniUTelefon
             textBoxNastaveniUTelefon.Dock = DockStyle.Fill;

@@ -10,7 +10,7 @@ namespace WinFormsEF2
         /// <summary>
         /// Publisher, library and shop panels share one identical grid; change them together.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializePublishersLibrariesAndShops()
         {
             this.buttonKDUpravit.UseVisualStyleBackColor = true;
             this.buttonKDUpravit.Click += new System.EventHandler(this.buttonKDUpravit_Click);

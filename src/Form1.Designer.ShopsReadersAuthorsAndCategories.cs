@@ -5,7 +5,7 @@ namespace WinFormsEF2
 {
     partial class Form1
     {
-        private void InitializeComponentPart6()
+        private void InitializeShopsReadersAuthorsAndCategories()
         {
             this.listViewZaznamyObchody.View = System.Windows.Forms.View.List;
             this.listViewZaznamyObchody.MouseClick += new System.Windows.Forms.MouseEventHandler(this.listViewZaznamyObchody_MouseClick);

@@ -776,18 +776,18 @@ namespace WinFormsEF2
             tableLayoutPanelAdministraceRU.SuspendLayout();
             tableLayoutPanelAdministraceDL.SuspendLayout();
             tableLayoutPanelAdministraceCP.SuspendLayout();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
-            InitializeComponentPart9();
-            InitializeComponentPart10();
-            InitializeComponentPart11();
-            InitializeComponentPart12();
-            InitializeComponentPart13();
+            InitializeMenuAndMonographs();
+            InitializeElectronicAndPeriodicals();
+            InitializeAudiovisualAndMaps();
+            InitializePublishersLibrariesAndShops();
+            InitializeShopsReadersAuthorsAndCategories();
+            InitializeLookupRecords();
+            InitializeLoansAndReservations();
+            InitializeExchanges();
+            InitializeOrdersReaderListsAndDebtors();
+            InitializeHistoryFeesFinanceAndSettings();
+            InitializeAccountsAttendanceAndOwnAccount();
+            InitializeOwnAccountAndWindow();
         }
     }
 }
