@@ -290,13 +290,14 @@ namespace WinFormsEF2
                 };
 
                 context.Vymenas.Add(vymena);
-
+                // The received copy adds one to the item's count; deleting the exchange takes it off.
+                polozkaV.Pocet = polozkaV.Pocet + 1;
 
                 context.SaveChanges();
 
             }
-            // Only the item list is refreshed, because a new exchange can push an item to its
-            // limit and hide it.
+            // Only the item list is refreshed. The received copy raises the count by as much as
+            // its exchange takes, so the item stays listed.
             fillListViewVymenyPPridatPolozky();
 
         }

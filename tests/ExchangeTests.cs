@@ -78,8 +78,8 @@ namespace WinFormsEF2.Tests
         public void ItemsAreReceivedFromALibraryListedAndRemoved()
         {
             var library = Own.Library();
-            var kept = Own.Item(2);
-            var removed = Own.Item(2);
+            var kept = Own.Item(1);
+            var removed = Own.Item(1);
             var form = Ui.MainWindow();
             var received = Ui.Run(() =>
             {
@@ -105,7 +105,8 @@ namespace WinFormsEF2.Tests
                 var exchange = db.Vymenas.Single(v => v.KnihovnaId == library.KnihovnaId);
                 Assert.Equal(kept.PolozkaId, exchange.PolozkaId);
                 Assert.Equal(2, exchange.Od_Do);
-                // The received copy goes back, so the item keeps one copy fewer.
+                // A received copy adds one to the count, and removing its exchange takes it off.
+                Assert.Equal(2, db.Polozkas.Single(p => p.PolozkaId == kept.PolozkaId).Pocet);
                 Assert.Equal(1, db.Polozkas.Single(p => p.PolozkaId == removed.PolozkaId).Pocet);
             }
         }
